@@ -1,0 +1,10 @@
+namespace DokumentationsTool.Systemklassen.Statistics
+{
+    /// <summary>
+    /// Statistic element with no members or behaviour so far.
+    /// </summary>
+    class StatisticElement
+    {
+
+    }
+}
