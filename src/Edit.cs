@@ -1,5 +1,6 @@
 using DokumentationsTool.Systemklassen;
 using DokumentationsTool.Systemklassen.Archiv;
+using DokumentationsTool.UC.LittleElements;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,7 +17,7 @@ namespace DokumentationsTool
         private int mode;
         private Boolean isEditing = false;
         private DokumentationMenu parent;
-        private Shortkey shortkey;
+        private ShortkeysHeader shortkey;
         private Wait wait;
         private GUIManager guiManager;
 
@@ -31,7 +32,7 @@ namespace DokumentationsTool
             guiManager.addShadowToControll(picSave, true);
             guiManager.addShadowToControll(picDone, true);
             
-            shortkey = new Shortkey();
+            shortkey = new ShortkeysHeader();
             // The shortcut hint and the wait indicator are centred on the control's size at
             // construction time and are added last, then brought to the front so that they cover
             // the list.
@@ -273,20 +274,14 @@ namespace DokumentationsTool
                 picDown.MouseHover += ChangeToHand;
                 picDown.Click += Down_Click;
 
-                // The first row gets only a down arrow and the last only an up arrow, so Up_Click
-                // never sees index 0 and Down_Click never sees the last index. With a single
-                // entry, i == 0 holds, so that row still shows a down arrow.
-                if (i == 0)
-                {
-                    p1.Controls.Add(picDown);
-                }
-                else if (i == content.Count - 1)
+                // A row gets an arrow only where there is an entry to swap with, so Up_Click
+                // never sees index 0 and Down_Click never sees the last index.
+                if (i > 0)
                 {
                     p1.Controls.Add(picUp);
                 }
-                else
+                if (i < content.Count - 1)
                 {
-                    p1.Controls.Add(picUp);
                     p1.Controls.Add(picDown);
                 }
 

@@ -1,5 +1,4 @@
 using DokumentationsTool.Systemklassen.Archiv;
-using DokumentationsTool.Systemklassen.Systemtext.Therefore;
 using DokumentationsTool.Systemklassen;
 using System;
 using System.Windows.Forms;

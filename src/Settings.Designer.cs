@@ -59,6 +59,7 @@ namespace DokumentationsTool
             this.pImpressum = new System.Windows.Forms.Panel();
             this.picImpressum = new System.Windows.Forms.PictureBox();
             this.lblImpressum = new System.Windows.Forms.Label();
+            this.picHelp = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.tbQuality)).BeginInit();
             this.pModusPrim.SuspendLayout();
             this.pModusSecound.SuspendLayout();
@@ -71,6 +72,7 @@ namespace DokumentationsTool
             ((System.ComponentModel.ISupportInitialize)(this.picDesc)).BeginInit();
             this.pImpressum.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picImpressum)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picHelp)).BeginInit();
             this.SuspendLayout();
             // 
             // tbxPath
@@ -454,11 +456,26 @@ namespace DokumentationsTool
             this.lblImpressum.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblImpressum.Click += new System.EventHandler(this.pImpressum_Click);
             // 
+            // picHelp
+            // 
+            this.picHelp.BackColor = System.Drawing.Color.DarkOrange;
+            this.picHelp.Image = global::DokumentationsTool.Properties.Resources.information_white;
+            this.picHelp.Location = new System.Drawing.Point(738, 5);
+            this.picHelp.Name = "picHelp";
+            this.picHelp.Padding = new System.Windows.Forms.Padding(5);
+            this.picHelp.Size = new System.Drawing.Size(40, 40);
+            this.picHelp.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.picHelp.TabIndex = 35;
+            this.picHelp.TabStop = false;
+            this.picHelp.Click += new System.EventHandler(this.picHelp_Click);
+            this.picHelp.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ChangeToHand);
+            // 
             // Settings
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
+            this.Controls.Add(this.picHelp);
             this.Controls.Add(this.pImpressum);
             this.Controls.Add(this.pDiscriptionWindowPrim);
             this.Controls.Add(this.pDocumentOpenPrim);
@@ -490,6 +507,7 @@ namespace DokumentationsTool
             ((System.ComponentModel.ISupportInitialize)(this.picDesc)).EndInit();
             this.pImpressum.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.picImpressum)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picHelp)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -528,5 +546,6 @@ namespace DokumentationsTool
         private System.Windows.Forms.Panel pImpressum;
         private System.Windows.Forms.Label lblImpressum;
         private System.Windows.Forms.PictureBox picImpressum;
+        private System.Windows.Forms.PictureBox picHelp;
     }
 }

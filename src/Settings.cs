@@ -287,12 +287,12 @@ namespace DokumentationsTool
         }
 
         /// <summary>
-        /// The readme to open depends on the "qa" setting; it is started with its own folder as the
+        /// The readme to open depends on the mode; it is started with its own folder as the
         /// working directory.
         /// </summary>
         private void picHelp_Click(object sender, EventArgs e)
         {
-            if (GenerellHandler.getSettingBoolean("qa"))
+            if (GenerellHandler.ReturnModeInt() == 1)
             {
                 ProcessStartInfo processInfo = new ProcessStartInfo();
                 processInfo.FileName = Path.GetFileName(Constants.DOC_README_QA);

@@ -70,8 +70,8 @@ namespace DokumentationsTool
 
 
 
-            // Every exception becomes false, including one thrown while opening the finished file.
-            // In that case the document is already saved although false is returned.
+            // Every exception while writing becomes false. A document that was written counts as
+            // written, even when opening the finished file fails.
             try
             {
                 // The pictures must be exported before the content methods run, because those load
@@ -102,7 +102,13 @@ namespace DokumentationsTool
 
                     doc.SaveAs(destinationFile);
 
-                    OpenWordIfNessesary(destinationFile);
+                    try
+                    {
+                        OpenWordIfNessesary(destinationFile);
+                    }
+                    catch (Exception)
+                    {
+                    }
                     return true;
                 }
 
@@ -467,8 +473,8 @@ namespace DokumentationsTool
         }
 
         /// <summary>
-        /// Projekt variant: fills the title page, header and footer placeholders. datei feeds both
-        /// &lt;Dokumententyp&gt; in the header and &lt;Dateiname&gt; in the footer.
+        /// Projekt variant: fills the title page, header and footer placeholders. typ feeds
+        /// &lt;Dokumententyp&gt; in the header and datei &lt;Dateiname&gt; in the footer.
         /// </summary>
         private void CreateMetaText(DocX doc, string thema, string datei, string bezug, string projekt, string typ)
         {
@@ -492,7 +498,7 @@ namespace DokumentationsTool
             // As on the title page, a null reference clears the placeholder.
             header_odd.ReplaceText("<Bezug>", bezug ?? "");
             header_odd.ReplaceText("<Thema>", thema);
-            header_odd.ReplaceText("<Dokumententyp>", datei);
+            header_odd.ReplaceText("<Dokumententyp>", typ);
             #endregion
 
             #region Footer

@@ -638,7 +638,7 @@ namespace DokumentationsTool.Systemklassen
         /// Returns the open tooltip with the same text if one exists, so repeated calls do not
         /// stack duplicates; the text is the only thing compared.
         /// </summary>
-        public Panel CreateToolTip(Control toControl, Direction direction, string message, MessageTyp typ, int margin)
+        public Panel CreateToolTip(Control toControl, Direction direction, string message, MessageTyp typ, int margin = 0)
         {
             // Targets that sit in a shadow panel are measured from the shadow panel, whose
             // location is in the coordinates of the form.

@@ -2,6 +2,7 @@ using DokumentationsTool.Systemklassen.SQLITE;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Globalization;
 using System.Text;
 
 namespace DokumentationsTool.Systemklassen.Archiv
@@ -33,10 +34,9 @@ namespace DokumentationsTool.Systemklassen.Archiv
         public string Timestamp => c_ts;
 
         /// <summary>
-        /// "05.03.2024 14:07" becomes 050320241407, which is ordered day first, so later years do
-        /// not always compare higher.
+        /// "05.03.2024 14:07" becomes 202403051407, ordered by the real date and time.
         /// </summary>
-        public long TimestampInIntNotation => Convert.ToInt64(c_ts.Replace(" ","").Replace(".","").Replace(":",""));
+        public long TimestampInIntNotation => Convert.ToInt64(DateTime.ParseExact(c_ts, "dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture).ToString("yyyyMMddHHmm"));
 
         public List<ArchivElement> Elemente => elements;
 

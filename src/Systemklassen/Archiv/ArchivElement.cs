@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using System.IO;
 
 namespace DokumentationsTool.Systemklassen.Archiv
 {
@@ -75,7 +76,7 @@ namespace DokumentationsTool.Systemklassen.Archiv
         /// </summary>
         public void LoadImageDescription()
         {
-            content = new ImageDescription(new Bitmap(Constants.PICARCHIV +"\\"+ pathPic), desc);
+            using (FileStream stream = new FileStream(Constants.PICARCHIV + "\\" + pathPic, FileMode.Open, FileAccess.Read)) content = new ImageDescription(new Bitmap(Image.FromStream(stream)), desc);
         }
 
     }

@@ -2,6 +2,7 @@ using DokumentationsTool.Systemklassen.SQLITE;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -320,6 +321,7 @@ namespace DokumentationsTool.Systemklassen.Archiv
                 case ArchivSorted.Name_down:
                     Comparison<Archiv> nameDown = new Comparison<Archiv>(CompareArchivName);
                     l.Sort(nameDown);
+                    l.Reverse();
                     break;
             }
             return l;
@@ -349,16 +351,14 @@ namespace DokumentationsTool.Systemklassen.Archiv
                     l.Sort(dateDown);
                     l.Reverse();
                     break;
-                // For groups, Name_up is the reversed order and Name_down the plain ascending
-                // sort.
                 case ArchivSorted.Name_up:
                     Comparison<ArchivGroup> nameUp = new Comparison<ArchivGroup>(CompareArchivGroupName);
                     l.Sort(nameUp);
-                    l.Reverse();
                     break;
                 case ArchivSorted.Name_down:
                     Comparison<ArchivGroup> nameDown = new Comparison<ArchivGroup>(CompareArchivGroupName);
                     l.Sort(nameDown);
+                    l.Reverse();
                     break;
             }
             return l;
@@ -387,17 +387,19 @@ namespace DokumentationsTool.Systemklassen.Archiv
         }
 
         /// <summary>
-        /// Deletes every file in the picture folder that is not referenced by an element of the
-        /// loaded archives.
+        /// Deletes every file in the picture folder that is not referenced by an element of any
+        /// archive, in either mode.
         /// </summary>
         public void CleanUpAllNonUsedPictures() {
             List<string> l = new List<string>();
 
-            foreach (Archiv archiv in archivList)
+            using (DbCommand cmd = DBManager.Instance.getConnection().CreateCommand())
             {
-                foreach (ArchivElement item in archiv.Elemente)
+                cmd.CommandText = "SELECT PICNAME FROM ARCHIVELEMENTS";
+                using (DbDataReader read = cmd.ExecuteReader())
                 {
-                    l.Add(item.Bildpfad);
+                    while (read.Read())
+                        l.Add(read.GetString(0));
                 }
             }
 
@@ -480,7 +482,7 @@ namespace DokumentationsTool.Systemklassen.Archiv
                     // A GUID plus the index keeps file names unique, for example "<guid>_0.jpg"
                     // and "<guid>_1.jpg".
                     string name = Guid.NewGuid() + "_" + i + ".jpg";
-                    content[i].getImage().Save(Constants.PICARCHIV + "\\" + name);
+                    using (FileStream stream = new FileStream(Constants.PICARCHIV + "\\" + name, FileMode.Create)) content[i].getImage().Save(stream, System.Drawing.Imaging.ImageFormat.Png);
                     string cmdtext = "INSERT INTO ArchivElements(BESCHREIBUNG,PICNAME,ARCHIVID,C_TS) VALUES("
                         + DBManager.StringToSql(content[i].getDescription()) + ","
                         + DBManager.StringToSql(name) + ","
@@ -572,9 +574,8 @@ namespace DokumentationsTool.Systemklassen.Archiv
 
         //Sortierung
         public static int CompareArchivGroupDate(ArchivGroup a1,ArchivGroup a2) {
-            // Compares the date strings as text after removing spaces, which is not chronological
-            // across days, months or years.
-            return a1.GetFromDate().Replace(" ","").CompareTo(a2.GetFromDate().Replace(" ",""));
+            // Compares the earliest dates by the real date and time.
+            return DateTime.ParseExact(a1.GetFromDate(), "dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture).CompareTo(DateTime.ParseExact(a2.GetFromDate(), "dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture));
         }
 
         public static int CompareArchivGroupName(ArchivGroup a1, ArchivGroup a2)
@@ -583,13 +584,12 @@ namespace DokumentationsTool.Systemklassen.Archiv
         }
 
         /// <summary>
-        /// In mode 1 the OffenerPunkt of the first archive is compared with the TestfallNummer of
-        /// the second.
+        /// In mode 1 the TestfallNummer of both archives is compared.
         /// </summary>
         public static int CompareArchivName(Archiv a1, Archiv a2)
         {
             if (GenerellHandler.ReturnModeInt() == 1)
-                return a1.OffenerPunkt.CompareTo(a2.TestfallNummer);
+                return a1.TestfallNummer.CompareTo(a2.TestfallNummer);
             else
                 return a1.Dateiname.CompareTo(a2.Dateiname);
         }

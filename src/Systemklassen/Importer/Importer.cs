@@ -57,8 +57,8 @@ namespace DokumentationsTool.Systemklassen.Importer
         public Importer(Control parent)
         {
             InitializeComponent();
-            // Places the dialog's top-left corner at the parent's centre, not the dialog's centre.
-            this.SetDesktopLocation(parent.Location.X + parent.Bounds.Width/2, parent.Location.Y + parent.Bounds.Height/2); 
+            // Places the dialog's centre at the parent's centre.
+            this.SetDesktopLocation(parent.Location.X + parent.Bounds.Width/2 - this.Width/2, parent.Location.Y + parent.Bounds.Height/2 - this.Height/2); 
             gui = new GUIManager(this);
             lblStatusInfo.Text =  "0 von 0 Elemente importiert";
             gui.addShadowToControll(btnFindPath, true);
@@ -192,7 +192,8 @@ namespace DokumentationsTool.Systemklassen.Importer
 
             for (int i = 0; i < counter; i++)
             {
-                Bitmap tmp = new Bitmap(pathToPics +"\\"+ picMan[i ,1]);
+                Bitmap tmp;
+                using (FileStream stream = new FileStream(pathToPics + "\\" + picMan[i, 1], FileMode.Open, FileAccess.Read)) tmp = new Bitmap(Image.FromStream(stream));
                 string desc = picMan[i, 0];
                 imgList.Add(new ImageDescription(tmp, desc));
             }
