@@ -36,6 +36,7 @@ namespace DokumentationsTool
             // 
             // qa
             // 
+            this.qa.Dock = System.Windows.Forms.DockStyle.Fill;
             this.qa.Location = new System.Drawing.Point(0, 0);
             this.qa.Name = "qa";
             this.qa.Size = new System.Drawing.Size(788, 545);
@@ -43,6 +44,7 @@ namespace DokumentationsTool
             // 
             // projekte
             // 
+            this.projekte.Dock = System.Windows.Forms.DockStyle.Fill;
             this.projekte.Location = new System.Drawing.Point(0, 0);
             this.projekte.Name = "projekte";
             this.projekte.Size = new System.Drawing.Size(788, 545);
@@ -50,6 +52,7 @@ namespace DokumentationsTool
             // 
             // edit
             // 
+            this.edit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.edit.Location = new System.Drawing.Point(0, 0);
             this.edit.Name = "edit";
             this.edit.Size = new System.Drawing.Size(788, 545);
@@ -57,6 +60,7 @@ namespace DokumentationsTool
             // 
             // savedDocuments
             // 
+            this.savedDocuments.Dock = System.Windows.Forms.DockStyle.Fill;
             this.savedDocuments.Location = new System.Drawing.Point(0, 0);
             this.savedDocuments.Name = "savedDocuments";
             this.savedDocuments.Size = new System.Drawing.Size(788, 545);

@@ -70,7 +70,7 @@ namespace DokumentationsTool
             this.pPrimeProjekte.Controls.Add(this.lblPosition);
             this.pPrimeProjekte.Controls.Add(this.cbxPosition);
             this.pPrimeProjekte.Controls.Add(this.lblStart);
-            this.pPrimeProjekte.Location = new System.Drawing.Point(214, 140);
+            this.pPrimeProjekte.Location = new System.Drawing.Point(214, 100);
             this.pPrimeProjekte.Name = "pPrimeProjekte";
             this.pPrimeProjekte.Size = new System.Drawing.Size(360, 390);
             this.pPrimeProjekte.TabIndex = 10;
@@ -102,16 +102,16 @@ namespace DokumentationsTool
             this.lblProjekt.ForeColor = System.Drawing.Color.DimGray;
             this.lblProjekt.Location = new System.Drawing.Point(10, 60);
             this.lblProjekt.Name = "lblProjekt";
-            this.lblProjekt.Size = new System.Drawing.Size(130, 24);
+            this.lblProjekt.Size = new System.Drawing.Size(140, 24);
             this.lblProjekt.TabIndex = 20;
             this.lblProjekt.Text = "Projekt:";
             // 
             // tbxProjekt
             // 
             this.tbxProjekt.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbxProjekt.Location = new System.Drawing.Point(145, 60);
+            this.tbxProjekt.Location = new System.Drawing.Point(150, 60);
             this.tbxProjekt.Name = "tbxProjekt";
-            this.tbxProjekt.Size = new System.Drawing.Size(200, 27);
+            this.tbxProjekt.Size = new System.Drawing.Size(195, 27);
             this.tbxProjekt.TabIndex = 0;
             // 
             // lblName
@@ -120,16 +120,16 @@ namespace DokumentationsTool
             this.lblName.ForeColor = System.Drawing.Color.DimGray;
             this.lblName.Location = new System.Drawing.Point(10, 105);
             this.lblName.Name = "lblName";
-            this.lblName.Size = new System.Drawing.Size(130, 24);
+            this.lblName.Size = new System.Drawing.Size(140, 24);
             this.lblName.TabIndex = 21;
             this.lblName.Text = "Dokumentenname:";
             // 
             // tbxName
             // 
             this.tbxName.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbxName.Location = new System.Drawing.Point(145, 105);
+            this.tbxName.Location = new System.Drawing.Point(150, 105);
             this.tbxName.Name = "tbxName";
-            this.tbxName.Size = new System.Drawing.Size(200, 27);
+            this.tbxName.Size = new System.Drawing.Size(195, 27);
             this.tbxName.TabIndex = 1;
             // 
             // lblThema
@@ -138,16 +138,16 @@ namespace DokumentationsTool
             this.lblThema.ForeColor = System.Drawing.Color.DimGray;
             this.lblThema.Location = new System.Drawing.Point(10, 150);
             this.lblThema.Name = "lblThema";
-            this.lblThema.Size = new System.Drawing.Size(130, 24);
+            this.lblThema.Size = new System.Drawing.Size(140, 24);
             this.lblThema.TabIndex = 22;
             this.lblThema.Text = "Thema:";
             // 
             // tbxThema
             // 
             this.tbxThema.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbxThema.Location = new System.Drawing.Point(145, 150);
+            this.tbxThema.Location = new System.Drawing.Point(150, 150);
             this.tbxThema.Name = "tbxThema";
-            this.tbxThema.Size = new System.Drawing.Size(200, 27);
+            this.tbxThema.Size = new System.Drawing.Size(195, 27);
             this.tbxThema.TabIndex = 2;
             // 
             // lblTyp
@@ -156,16 +156,16 @@ namespace DokumentationsTool
             this.lblTyp.ForeColor = System.Drawing.Color.DimGray;
             this.lblTyp.Location = new System.Drawing.Point(10, 195);
             this.lblTyp.Name = "lblTyp";
-            this.lblTyp.Size = new System.Drawing.Size(130, 24);
+            this.lblTyp.Size = new System.Drawing.Size(140, 24);
             this.lblTyp.TabIndex = 23;
             this.lblTyp.Text = "Typ:";
             // 
             // tbxTyp
             // 
             this.tbxTyp.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbxTyp.Location = new System.Drawing.Point(145, 195);
+            this.tbxTyp.Location = new System.Drawing.Point(150, 195);
             this.tbxTyp.Name = "tbxTyp";
-            this.tbxTyp.Size = new System.Drawing.Size(200, 27);
+            this.tbxTyp.Size = new System.Drawing.Size(195, 27);
             this.tbxTyp.TabIndex = 3;
             // 
             // lblBezug
@@ -174,16 +174,16 @@ namespace DokumentationsTool
             this.lblBezug.ForeColor = System.Drawing.Color.DimGray;
             this.lblBezug.Location = new System.Drawing.Point(10, 240);
             this.lblBezug.Name = "lblBezug";
-            this.lblBezug.Size = new System.Drawing.Size(130, 24);
+            this.lblBezug.Size = new System.Drawing.Size(140, 24);
             this.lblBezug.TabIndex = 24;
             this.lblBezug.Text = "Bezug:";
             // 
             // tbxBezug
             // 
             this.tbxBezug.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbxBezug.Location = new System.Drawing.Point(145, 240);
+            this.tbxBezug.Location = new System.Drawing.Point(150, 240);
             this.tbxBezug.Name = "tbxBezug";
-            this.tbxBezug.Size = new System.Drawing.Size(200, 27);
+            this.tbxBezug.Size = new System.Drawing.Size(195, 27);
             this.tbxBezug.TabIndex = 4;
             // 
             // lblPosition
@@ -192,7 +192,7 @@ namespace DokumentationsTool
             this.lblPosition.ForeColor = System.Drawing.Color.DimGray;
             this.lblPosition.Location = new System.Drawing.Point(10, 285);
             this.lblPosition.Name = "lblPosition";
-            this.lblPosition.Size = new System.Drawing.Size(130, 24);
+            this.lblPosition.Size = new System.Drawing.Size(140, 24);
             this.lblPosition.TabIndex = 25;
             this.lblPosition.Text = "Bildposition:";
             // 
@@ -205,9 +205,9 @@ namespace DokumentationsTool
             "Über der Beschreibung",
             "Links der Beschreibung",
             "Rechts der Beschreibung"});
-            this.cbxPosition.Location = new System.Drawing.Point(145, 285);
+            this.cbxPosition.Location = new System.Drawing.Point(150, 285);
             this.cbxPosition.Name = "cbxPosition";
-            this.cbxPosition.Size = new System.Drawing.Size(200, 27);
+            this.cbxPosition.Size = new System.Drawing.Size(195, 27);
             this.cbxPosition.TabIndex = 5;
             // 
             // lblStart

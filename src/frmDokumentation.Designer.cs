@@ -96,6 +96,7 @@ namespace DokumentationsTool
             // 
             // home
             // 
+            this.home.Dock = System.Windows.Forms.DockStyle.Fill;
             this.home.Location = new System.Drawing.Point(0, 0);
             this.home.Name = "home";
             this.home.Size = new System.Drawing.Size(788, 545);
@@ -103,6 +104,7 @@ namespace DokumentationsTool
             // 
             // dokumentationMenu
             // 
+            this.dokumentationMenu.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dokumentationMenu.Location = new System.Drawing.Point(0, 0);
             this.dokumentationMenu.Name = "dokumentationMenu";
             this.dokumentationMenu.Size = new System.Drawing.Size(788, 545);
@@ -110,6 +112,7 @@ namespace DokumentationsTool
             // 
             // settings
             // 
+            this.settings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.settings.Location = new System.Drawing.Point(0, 0);
             this.settings.Name = "settings";
             this.settings.Size = new System.Drawing.Size(788, 545);

@@ -606,6 +606,8 @@ namespace DokumentationsTool.Systemklassen
             Panel panel = (Panel)sender;
 
             Control cont = panel.Parent;
+            // Mono still paints a shadow panel after its banner was removed; there is nothing to shade
+            if (cont == null) return;
 
             if ("Clicked" == panel.Tag.ToString())
             {

@@ -51,7 +51,7 @@ namespace DokumentationsTool.Tests
         private static void Delete(Control screen, Panel card)
         {
             TestHelper.Click(card.Controls.OfType<PictureBox>().Single(p => p.BackColor == Color.IndianRed));
-            TestHelper.Click(TestHelper.BannerYes(screen));
+            TestHelper.Click(TestHelper.BannerButton(screen, "Ja"));
         }
 
         [Fact]
@@ -128,7 +128,7 @@ namespace DokumentationsTool.Tests
                 Assert.Equal("Green", Assert.Single(TestHelper.Content(edit)).getDescription());
                 Assert.Equal(new Size(80, 60), TestHelper.Content(edit)[0].getImage().Size);
                 TestHelper.Click(TestHelper.Get<PictureBox>(edit, "picX"));
-                TestHelper.Click(TestHelper.BannerYes(edit));
+                TestHelper.Click(TestHelper.BannerButton(edit, "Ja"));
                 Assert.True(saved.Visible);
                 Assert.Equal(2, Cards(saved).Count);
 

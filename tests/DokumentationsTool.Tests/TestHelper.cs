@@ -56,12 +56,12 @@ namespace DokumentationsTool.Tests
         }
 
         /// <summary>
-        /// The "Ja" button of the yes/no banner on the control
+        /// The "Ja" or "Nein" button of the yes/no banner on the control
         /// </summary>
-        public static Control BannerYes(Control control)
+        public static Control BannerButton(Control control, string text)
         {
             Control banner = control.Controls.Cast<Control>().First(c => c.HasChildren && c.Controls[0].Name == "Meldung");
-            return banner.Controls[0].Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).First(c => c.Text == "Ja");
+            return banner.Controls[0].Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).First(c => c.Text == text);
         }
 
         /// <summary>
