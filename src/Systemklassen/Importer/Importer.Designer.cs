@@ -133,6 +133,7 @@ namespace DokumentationsTool.Systemklassen.Importer
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "Importer";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Importer";
             ((System.ComponentModel.ISupportInitialize)(this.picClose)).EndInit();
             this.phead.ResumeLayout(false);
