@@ -42,7 +42,7 @@ namespace DokumentationsTool
             this.picContent.Dock = System.Windows.Forms.DockStyle.Fill;
             this.picContent.Location = new System.Drawing.Point(203, 0);
             this.picContent.Name = "picContent";
-            this.picContent.Size = new System.Drawing.Size(897, 720);
+            this.picContent.Size = new System.Drawing.Size(697, 640);
             this.picContent.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.picContent.TabIndex = 0;
             this.picContent.TabStop = false;
@@ -56,7 +56,7 @@ namespace DokumentationsTool
             this.settingsPE.Dock = System.Windows.Forms.DockStyle.Left;
             this.settingsPE.Location = new System.Drawing.Point(100, 0);
             this.settingsPE.Name = "settingsPE";
-            this.settingsPE.Size = new System.Drawing.Size(103, 720);
+            this.settingsPE.Size = new System.Drawing.Size(103, 640);
             this.settingsPE.TabIndex = 1;
             // 
             // forms
@@ -64,15 +64,15 @@ namespace DokumentationsTool
             this.forms.Dock = System.Windows.Forms.DockStyle.Left;
             this.forms.Location = new System.Drawing.Point(0, 0);
             this.forms.Name = "forms";
-            this.forms.Size = new System.Drawing.Size(100, 720);
+            this.forms.Size = new System.Drawing.Size(100, 640);
             this.forms.TabIndex = 2;
             // 
             // generally
             // 
             this.generally.Dock = System.Windows.Forms.DockStyle.Right;
-            this.generally.Location = new System.Drawing.Point(1100, 0);
+            this.generally.Location = new System.Drawing.Point(900, 0);
             this.generally.Name = "generally";
-            this.generally.Size = new System.Drawing.Size(100, 720);
+            this.generally.Size = new System.Drawing.Size(100, 640);
             this.generally.TabIndex = 3;
             // 
             // Surface
@@ -80,7 +80,7 @@ namespace DokumentationsTool
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.DimGray;
-            this.ClientSize = new System.Drawing.Size(1200, 720);
+            this.ClientSize = new System.Drawing.Size(1000, 640);
             this.Controls.Add(this.picContent);
             this.Controls.Add(this.settingsPE);
             this.Controls.Add(this.forms);
