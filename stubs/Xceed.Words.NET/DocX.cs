@@ -107,24 +107,16 @@ namespace Xceed.Words.NET
 
         public float PageHeight => pageSize.Height.Value / 20f;
 
+        /// <summary>
+        /// Off: the odd (default) header and footer serve every page
+        /// </summary>
         public bool DifferentOddAndEvenPages
         {
             set
             {
-                DocumentSettingsPart settingsPart = document.MainDocumentPart.DocumentSettingsPart;
-                W.EvenAndOddHeaders evenAndOdd = settingsPart?.Settings.GetFirstChild<W.EvenAndOddHeaders>();
                 if (!value)
-                    evenAndOdd?.Remove();
-                else if (evenAndOdd == null)
-                    (settingsPart ?? CreateSettingsPart()).Settings.Append(new W.EvenAndOddHeaders());
+                    document.MainDocumentPart.DocumentSettingsPart?.Settings.GetFirstChild<W.EvenAndOddHeaders>()?.Remove();
             }
-        }
-
-        private DocumentSettingsPart CreateSettingsPart()
-        {
-            DocumentSettingsPart part = document.MainDocumentPart.AddNewPart<DocumentSettingsPart>();
-            part.Settings = new W.Settings();
-            return part;
         }
 
         /// <summary>
