@@ -98,17 +98,23 @@ namespace DokumentationsTool.Tests
         public void SavedDocumentsGroupSortOpenDeleteAndGoBack()
         {
             TestHelper.Reset();
-            Write(new[] { "OP 1", "TF 2", "zwei" }, Color.Red);
-            Write(new[] { "OP 1", "TF 1", "eins" }, Color.Green);
-            Write(new[] { "OP 2", "TF 5", "fünf" }, Color.Blue);
             using (frmDokumentation main = new frmDokumentation())
             {
                 main.Show();
                 main.changeMenu("Dokumentation");
                 DokumentationMenu menu = main.dokumentationMenu;
-                TestHelper.Click(TestHelper.Get<Label>(TestHelper.Get<QA>(menu, "qa"), "lblSavedDocuments"));
+                Label lblSavedDocuments = TestHelper.Get<Label>(TestHelper.Get<QA>(menu, "qa"), "lblSavedDocuments");
                 SavedDocuments saved = TestHelper.Get<SavedDocuments>(menu, "savedDocuments");
+                // an empty archive shows its banner; it is gone once the list has groups
+                TestHelper.Click(lblSavedDocuments);
+                Assert.Contains("Keine Elemente", TestHelper.Banner(saved));
+                TestHelper.Click(TestHelper.Get<PictureBox>(saved, "picBack"));
+                Write(new[] { "OP 1", "TF 2", "zwei" }, Color.Red);
+                Write(new[] { "OP 1", "TF 1", "eins" }, Color.Green);
+                Write(new[] { "OP 2", "TF 5", "fünf" }, Color.Blue);
+                TestHelper.Click(lblSavedDocuments);
                 Assert.True(saved.Visible);
+                Assert.Null(TestHelper.Banner(saved));
                 ComboBox sort = TestHelper.Get<ComboBox>(saved, "cbxSort");
 
                 sort.SelectedIndex = 3;
@@ -155,24 +161,24 @@ namespace DokumentationsTool.Tests
         public void SortOrdersFollowTheRealDateAndTheName()
         {
             TestHelper.Reset();
-            InsertQa(1, 1, "10.01.2024|09:00");
-            InsertQa(1, 2, "05.02.2024|08:00");
-            InsertQa(2, 1, "20.12.2023|09:00");
+            InsertQa(7, 1, "10.01.2024|09:00");
+            InsertQa(7, 2, "05.02.2024|08:00");
+            InsertQa(12, 1, "20.12.2023|09:00");
             ArchivManager.OpenManager();
             ArchivManager manager = ArchivManager.Instance;
 
-            Assert.Equal(new[] { "2", "1" }, manager.GetSortedArchivGroupList(ArchivSorted.Date_up).Select(g => g.Kopftext));
-            Assert.Equal(new[] { "1", "2" }, manager.GetSortedArchivGroupList(ArchivSorted.Date_down).Select(g => g.Kopftext));
-            Assert.Equal(new[] { "1", "2" }, manager.GetSortedArchivGroupList(ArchivSorted.Name_up).Select(g => g.Kopftext));
-            Assert.Equal(new[] { "2", "1" }, manager.GetSortedArchivGroupList(ArchivSorted.Name_down).Select(g => g.Kopftext));
+            Assert.Equal(new[] { "12", "7" }, manager.GetSortedArchivGroupList(ArchivSorted.Date_up).Select(g => g.Kopftext));
+            Assert.Equal(new[] { "7", "12" }, manager.GetSortedArchivGroupList(ArchivSorted.Date_down).Select(g => g.Kopftext));
+            Assert.Equal(new[] { "7", "12" }, manager.GetSortedArchivGroupList(ArchivSorted.Name_up).Select(g => g.Kopftext));
+            Assert.Equal(new[] { "12", "7" }, manager.GetSortedArchivGroupList(ArchivSorted.Name_down).Select(g => g.Kopftext));
 
-            ArchivGroup group = manager.ArchivGroupMap["1"];
+            ArchivGroup group = manager.ArchivGroupMap["7"];
             Assert.Equal("10.01.2024 09:00", group.GetFromDate());
             Assert.Equal("05.02.2024 08:00", group.GetToDate());
-            Assert.Equal(new[] { 1, 2 }, manager.GetSortedArchivListFromGroup("1", ArchivSorted.Date_up).Select(a => a.TestfallNummer));
-            Assert.Equal(new[] { 2, 1 }, manager.GetSortedArchivListFromGroup("1", ArchivSorted.Date_down).Select(a => a.TestfallNummer));
-            Assert.Equal(new[] { 1, 2 }, manager.GetSortedArchivListFromGroup("1", ArchivSorted.Name_up).Select(a => a.TestfallNummer));
-            Assert.Equal(new[] { 2, 1 }, manager.GetSortedArchivListFromGroup("1", ArchivSorted.Name_down).Select(a => a.TestfallNummer));
+            Assert.Equal(new[] { 1, 2 }, manager.GetSortedArchivListFromGroup("7", ArchivSorted.Date_up).Select(a => a.TestfallNummer));
+            Assert.Equal(new[] { 2, 1 }, manager.GetSortedArchivListFromGroup("7", ArchivSorted.Date_down).Select(a => a.TestfallNummer));
+            Assert.Equal(new[] { 1, 2 }, manager.GetSortedArchivListFromGroup("7", ArchivSorted.Name_up).Select(a => a.TestfallNummer));
+            Assert.Equal(new[] { 2, 1 }, manager.GetSortedArchivListFromGroup("7", ArchivSorted.Name_down).Select(a => a.TestfallNummer));
         }
 
         [Fact]

@@ -578,8 +578,13 @@ namespace DokumentationsTool.Systemklassen.Archiv
             return DateTime.ParseExact(a1.GetFromDate(), "dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture).CompareTo(DateTime.ParseExact(a2.GetFromDate(), "dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture));
         }
 
+        /// <summary>
+        /// In mode 1 the group keys are OP numbers and are compared as numbers.
+        /// </summary>
         public static int CompareArchivGroupName(ArchivGroup a1, ArchivGroup a2)
         {
+            if (GenerellHandler.ReturnModeInt() == 1)
+                return Convert.ToInt32(a1.Kopftext).CompareTo(Convert.ToInt32(a2.Kopftext));
             return a1.Kopftext.CompareTo(a2.Kopftext);
         }
 

@@ -83,6 +83,8 @@ namespace DokumentationsTool.UC.Editing
         /// </summary>
         private void CreateListGrouped()
         {
+            // A banner left from an earlier build would lie over the new list.
+            guiManager.DeleteOldMessageBox();
             List<ArchivGroup> arList = ArchivManager.Instance.GetSortedArchivGroupList(currentSort);
 
             // With no groups, only a notice is shown, and the count label is set to 0 by hand.
