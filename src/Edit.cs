@@ -177,7 +177,7 @@ namespace DokumentationsTool
                 {
                     while (content.Count < contentPanel.Controls.Count)
                     {
-                        contentPanel.Controls.RemoveAt(contentPanel.Controls.Count - 1);
+                        contentPanel.Controls[contentPanel.Controls.Count - 1].Dispose();
                     }
                 }
             }
@@ -185,9 +185,10 @@ namespace DokumentationsTool
             {
                 // Each row built below is a Panel whose first child panel (added by the shadow
                 // helper) is treated as the card; it is emptied and refilled on every redraw, so
-                // the row controls are reused rather than recreated.
+                // the row controls are reused rather than recreated. The old card contents are
+                // disposed, which also removes them.
                 Panel p1 = c.Controls[0] as Panel;
-                p1.Controls.Clear();
+                while (p1.Controls.Count > 0) p1.Controls[0].Dispose();
             }
             int i = 0;
             foreach (Control c in contentPanel.Controls)
@@ -246,6 +247,7 @@ namespace DokumentationsTool
                 box.Location = new Point(pic.Location.X + pic.Width + 5, 8 + lDesc.Height);
                 box.Size = new Size(p1.Width - box.Location.X - 8 - picClose.Width, p1.Height - box.Location.Y - 5);
                 box.Font = myFont;
+                box.Disposed += (s, e) => myFont.Dispose();
                 box.ScrollBars = ScrollBars.Vertical;
                 box.ForeColor = guiManager.fontColor;
                 box.Text = content[i].getDescription();
@@ -387,6 +389,9 @@ namespace DokumentationsTool
         /// </summary>
         private void finishDocument()
         {
+            // No shortcut acts while the document is written, so a second Done starts no second
+            // writer; a failed write gives the editor back.
+            isEditing = false;
             wait.Visible = true;
             shortkey.Visible = false;
             contentPanel.Visible = false;
@@ -406,11 +411,13 @@ namespace DokumentationsTool
 
         private void Bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Bw_DoWork sets Cancel when WriteDocument returns false; the message here tells the
-            // user that a document with the same name is open. The editor is restored so that the
-            // entries are kept and the user can try again.
-            if (e.Cancelled)
+            // Bw_DoWork sets Cancel when WriteDocument returns false, and Error holds what
+            // WriteDocument threw; the message here tells the user that a document with the same
+            // name is open. The editor is restored so that the entries are kept and the user can
+            // try again.
+            if (e.Error != null || e.Cancelled)
             {
+                isEditing = true;
                 guiManager.showMessage("Warnung - Dokument konnte nicht gespeichert werden", "Das Dokument konnte nicht geschrieben werden, weil ein gleichnamiges Dokument aktuell in Verwendung ist.", MessageTyp.warning, false);                          
                 wait.Visible = false;
                 shortkey.Visible = false;

@@ -45,9 +45,9 @@ namespace DokumentationsTool
                 DriveInfo[] allDrives = DriveInfo.GetDrives();
                 foreach (DriveInfo d in allDrives)
                 {
-                    // Matches on the first character only, the drive letter of the saved path, so
-                    // "D:\Docs" selects drive "D:\".
-                    if (d.Name[0] == GenerellHandler.GetSettingString("path")[0])
+                    // Matches on the first character only, the drive letter of the saved path, in
+                    // either case, so "D:\Docs" and "d:\Docs" select drive "D:\".
+                    if (Char.ToUpperInvariant(d.Name[0]) == Char.ToUpperInvariant(GenerellHandler.GetSettingString("path")[0]))
                     {
                         // Whole gibibytes by integer division, so 1.9 GiB becomes 1 and 0.9 GiB
                         // becomes 0; only a result of 0 falls to the MB branch.

@@ -170,6 +170,7 @@ namespace DokumentationsTool
                     tbxAuthor.Tag = guiManager.CreateToolTip(tbxAuthor, Direction.bottom_right, "Tragen Sie ein, wer Sie sind", MessageTyp.info);
                 }
             }
+            dialog.Dispose();
         }
 
         /// <summary>
@@ -278,11 +279,11 @@ namespace DokumentationsTool
             tbxAuthor.Text = GenerellHandler.GetSettingString("author");
 
             // The author hint appears only once a path exists, so a first-time user sees only the
-            // path hint.
+            // path hint. Its text is the one btnPath_Click uses, so an open hint is reused.
             if (tbxAuthor.Text == "" && tbxPath.Text != "")
             {
                 //ToolTip inialisieren
-                tbxAuthor.Tag = guiManager.CreateToolTip(tbxAuthor, Direction.bottom_right, "Tragen Sie ein wer sie sind", MessageTyp.info);
+                tbxAuthor.Tag = guiManager.CreateToolTip(tbxAuthor, Direction.bottom_right, "Tragen Sie ein, wer Sie sind", MessageTyp.info);
             }
         }
 

@@ -79,7 +79,8 @@ namespace DokumentationsTool
         }
 
         /// <summary>
-        /// Wired to Click of both rbYes and rbNo; only rbYes.Checked decides the state.
+        /// Wired to Click of both rbYes and rbNo; only rbYes.Checked decides the state. A filled
+        /// rectangle has no stroke, so the thickness is shown only for the outline.
         /// </summary>
         private void radioButtons_CheckedChanged(object sender, EventArgs e)
         {
@@ -87,15 +88,15 @@ namespace DokumentationsTool
             {
                 this.filled = true;
 
-                this.pSize.Visible = true;
-                this.lblSize.Visible = true;
+                this.pSize.Visible = false;
+                this.lblSize.Visible = false;
             }
             else
             {
                 this.filled = false;
 
-                this.pSize.Visible = false;
-                this.lblSize.Visible = false;   
+                this.pSize.Visible = true;
+                this.lblSize.Visible = true;
             }
         }
 

@@ -177,7 +177,8 @@ namespace DokumentationsTool
 
                         // Scaling in 1% steps keeps the aspect ratio apart from rounding. It stops
                         // at the first width past the cell width, so the result can sit slightly
-                        // below or above 630.
+                        // below or above 630. Enlarging rounds the step up, so a small picture
+                        // grows by at least a pixel, and takes the other side from the ratio.
                         if (tCell.Width < pic1.Width)
                         {
                             while (tCell.Width < pic1.Width)
@@ -189,10 +190,11 @@ namespace DokumentationsTool
                         }
                         else
                         {
+                            double ratio = Convert.ToDouble(pic1.Height) / pic1.Width;
                             while (tCell.Width > pic1.Width)
                             {
-                                pic1.Width = Convert.ToInt32(Convert.ToDouble(pic1.Width) * 1.01);
-                                pic1.Height = Convert.ToInt32(Convert.ToDouble(pic1.Height) * 1.01);
+                                pic1.Width = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(pic1.Width) * 1.01));
+                                pic1.Height = Convert.ToInt32(pic1.Width * ratio);
 
                             }
                         }
@@ -265,10 +267,11 @@ namespace DokumentationsTool
                         }
                         else
                         {
+                            double ratio = Convert.ToDouble(pic1.Height) / pic1.Width;
                             while (width > pic1.Width)
                             {
-                                pic1.Width = Convert.ToInt32(Convert.ToDouble(pic1.Width) * 1.01);
-                                pic1.Height = Convert.ToInt32(Convert.ToDouble(pic1.Height) * 1.01);
+                                pic1.Width = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(pic1.Width) * 1.01));
+                                pic1.Height = Convert.ToInt32(pic1.Width * ratio);
                             }
                         }
                     }
@@ -286,10 +289,11 @@ namespace DokumentationsTool
                         }
                         else
                         {
+                            double ratio = Convert.ToDouble(pic1.Width) / pic1.Height;
                             while (height > pic1.Height)
                             {
-                                pic1.Width = Convert.ToInt32(Convert.ToDouble(pic1.Width) * 1.01);
-                                pic1.Height = Convert.ToInt32(Convert.ToDouble(pic1.Height) * 1.01);
+                                pic1.Height = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(pic1.Height) * 1.01));
+                                pic1.Width = Convert.ToInt32(pic1.Height * ratio);
                             }
                         }
                     }
@@ -380,10 +384,11 @@ namespace DokumentationsTool
                         }
                         else
                         {
+                            double ratio = Convert.ToDouble(pic1.Height) / pic1.Width;
                             while (width > pic1.Width)
                             {
-                                pic1.Width = Convert.ToInt32(Convert.ToDouble(pic1.Width) * 1.01);
-                                pic1.Height = Convert.ToInt32(Convert.ToDouble(pic1.Height) * 1.01);
+                                pic1.Width = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(pic1.Width) * 1.01));
+                                pic1.Height = Convert.ToInt32(pic1.Width * ratio);
                             }
                         }
                     }
@@ -401,10 +406,11 @@ namespace DokumentationsTool
                         }
                         else
                         {
+                            double ratio = Convert.ToDouble(pic1.Width) / pic1.Height;
                             while (height > pic1.Height)
                             {
-                                pic1.Width = Convert.ToInt32(Convert.ToDouble(pic1.Width) * 1.01);
-                                pic1.Height = Convert.ToInt32(Convert.ToDouble(pic1.Height) * 1.01);
+                                pic1.Height = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(pic1.Height) * 1.01));
+                                pic1.Width = Convert.ToInt32(pic1.Height * ratio);
                             }
                         }
                     }

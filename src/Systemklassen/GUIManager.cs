@@ -28,8 +28,9 @@ namespace DokumentationsTool.Systemklassen
         public Color fontColor = Color.FromArgb(61, 61, 61);
 
         /// <summary>
-        /// One flag per child of mainControl, taken at the moment of hiding; indexes match Controls
-        /// only while no child is added or removed in between.
+        /// One flag per child of mainControl, taken at the moment of hiding and null again once
+        /// they are shown; indexes match Controls only while no child is added or removed in
+        /// between.
         /// </summary>
         private bool[] controlVisable = null;
 
@@ -69,8 +70,8 @@ namespace DokumentationsTool.Systemklassen
         }
 
         /// <summary>
-        /// Needs a prior HideAllOtherControls call, because controlVisable starts as null; a banner
-        /// added after the hide lies past the recorded indexes and keeps its state.
+        /// Needs a prior HideAllOtherControls call, because controlVisable is null while nothing is
+        /// hidden; a banner added after the hide lies past the recorded indexes and keeps its state.
         /// </summary>
         public void ShowAllOtherControls()
         {
@@ -81,6 +82,7 @@ namespace DokumentationsTool.Systemklassen
                     mainControl.Controls[i].Visible = true;
                 }
             }
+            controlVisable = null;
         }
 
         public void ChangeToHand(object sender, EventArgs e)
@@ -235,7 +237,8 @@ namespace DokumentationsTool.Systemklassen
             this.delYes = delYes;
 
             // Only one banner may exist at a time, so any earlier one is removed before this one
-            // is built.
+            // is built; controls an earlier banner hid are shown again first.
+            if (controlVisable != null) ShowAllOtherControls();
             DeleteOldMessageBox();
 
             if (hideallotherElements)
@@ -340,21 +343,21 @@ namespace DokumentationsTool.Systemklassen
         }
 
         /// <summary>
-        /// Runs the callback before removing the banner, so the callback still finds the prompt on
-        /// screen and can open a new banner itself.
+        /// Removes the banner and shows what it hid before the callback runs, so a banner the
+        /// callback opens itself stays on screen.
         /// </summary>
         private void LblNo_Click(object sender, EventArgs e)
         {
-            delNo();
             DeleteOldMessageBox();
             if (currentHideTage == "Y") ShowAllOtherControls();
+            delNo();
         }
 
         private void LblYes_Click(object sender, EventArgs e)
         {
-            delYes();
             DeleteOldMessageBox();
             if (currentHideTage == "Y") ShowAllOtherControls();
+            delYes();
         }
 
         /// <summary>
@@ -384,12 +387,14 @@ namespace DokumentationsTool.Systemklassen
         }
 
         /// <summary>
-        /// Shows a coloured banner with a close icon; the hide choice is stored in the panel's Tag
-        /// so the close handler knows whether to restore the other controls.
+        /// Shows a coloured banner with a close icon; the hide choice is stored in the close icon's
+        /// Tag so the close handler knows whether to restore the other controls (the panel's Tag
+        /// holds its colour for the press effect).
         /// </summary>
         public Control showMessage(string titel, string message, MessageTyp messageTyp, bool withHide)
         {
 
+            if (controlVisable != null) ShowAllOtherControls();
             DeleteOldMessageBox();
 
             if (withHide)
@@ -402,7 +407,6 @@ namespace DokumentationsTool.Systemklassen
             panel_1.Width = mainControl.Width - 6;
             panel_1.Height = 130;
             panel_1.Name = "Meldung";
-            panel_1.Tag = "Y";
 
             PictureBox pic_left = new PictureBox();
             pic_left.Width = 60;
@@ -429,6 +433,7 @@ namespace DokumentationsTool.Systemklassen
             pic_close.Padding = new Padding(5);
             pic_close.SizeMode = PictureBoxSizeMode.StretchImage;
             pic_close.Click += new EventHandler(this.CloseButton_Click);
+            pic_close.Tag = withHide ? "Y" : "N";
             panel_1.Controls.Add(pic_close);
 
             switch (messageTyp)
@@ -479,7 +484,7 @@ namespace DokumentationsTool.Systemklassen
             Control cont = sender as Control;
             Control msgbox = cont.Parent.Parent;
             msgbox.Parent.Controls.Remove(msgbox);
-            if("Y" == Convert.ToString(cont.Parent.Tag))
+            if("Y" == Convert.ToString(cont.Tag))
             {
                 ShowAllOtherControls();
             }
@@ -620,6 +625,7 @@ namespace DokumentationsTool.Systemklassen
                 Graphics g = e.Graphics;
                 Brush b = new SolidBrush(c);
                 g.FillRectangle(b, posX, padtop, panel.Width - posX / 2, panel.Height - padtop / 2);
+                b.Dispose();
             }
             else
             {
@@ -632,6 +638,7 @@ namespace DokumentationsTool.Systemklassen
                 Graphics g = e.Graphics;
                 Brush b = new SolidBrush(c);
                 g.FillRectangle(b, posX, padtop, panel.Width, panel.Height);
+                b.Dispose();
             }
 
         }
@@ -686,7 +693,7 @@ namespace DokumentationsTool.Systemklassen
                     toolTip.Location = new Point(toControl.Location.X + (toControl.Width / 2) - toolTip.Width, toControl.Location.Y - toolTip.Height - margin);
                     break;
                 case Direction.top_right:
-                    toolTip.Location = new Point(toControl.Location.X + (toControl.Width / 2) , toControl.Location.Y - toolTip.Height + margin);
+                    toolTip.Location = new Point(toControl.Location.X + (toControl.Width / 2) , toControl.Location.Y - toolTip.Height - margin);
                     break;
                 case Direction.bottom_left:
                     toolTip.Location = new Point(toControl.Location.X + (toControl.Width / 2) - toolTip.Width, toControl.Location.Y + toControl.Height + margin);
@@ -865,8 +872,8 @@ namespace DokumentationsTool.Systemklassen
                     }
                     break;
             }
-            Brush backBrush = new SolidBrush(Color.Black);
-            Brush fontBrush = new SolidBrush(Color.Black);
+            Brush backBrush = null;
+            Brush fontBrush = null;
            
             Image img = null;
 
@@ -917,6 +924,9 @@ namespace DokumentationsTool.Systemklassen
             {
                 g.DrawString(message, headerFont, fontBrush, new RectangleF((rect.Width /20) * 3 + 15, rect.Location.Y + 5, (rect.Width / 10) * 8 , rect.Height - 10));
             }
+            shadowBrush.Dispose();
+            backBrush.Dispose();
+            fontBrush.Dispose();
         }
 
 

@@ -151,6 +151,9 @@ namespace DokumentationsTool.Tests
                 ArchivManager.OpenManager();
                 Assert.Single(ArchivManager.Instance.ArchivListe);
                 Assert.Single(Assert.Single(ArchivManager.Instance.ArchivListe).Elemente);
+                // the list left empty by deleting the last group shows its banner
+                Delete(saved, Assert.Single(Cards(saved)));
+                Assert.Contains("Keine Elemente", TestHelper.Banner(saved));
 
                 TestHelper.Click(TestHelper.Get<PictureBox>(saved, "picBack"));
                 Assert.True(TestHelper.Get<QA>(menu, "qa").Visible);

@@ -47,6 +47,8 @@ namespace DokumentationsTool.Tests
                 Assert.Equal("0 von 2 Elemente importiert", TestHelper.Get<Label>(importer, "lblStatusInfo").Text);
 
                 TestHelper.Click(TestHelper.Get<PictureBox>(importer, "picImport"));
+                // no second import while this one runs
+                Assert.False(TestHelper.Get<PictureBox>(importer, "picImport").Enabled);
                 TestHelper.WaitFor(() => importer.DialogResult == DialogResult.OK);
                 Assert.Equal("2 von 2 Elemente importiert", TestHelper.Get<Label>(importer, "lblStatusInfo").Text);
                 importer.Dispose();
@@ -63,6 +65,48 @@ namespace DokumentationsTool.Tests
             ImageDescription second = Assert.Single(ArchivManager.Instance.GetArchivFromID(archive[1].ArchivID).Elemente).Content;
             Assert.Equal("", second.getDescription());
             Assert.Equal(Color.Blue.ToArgb(), second.getImage().GetPixel(0, 0).ToArgb());
+        }
+
+        /// <summary>
+        /// Imports a folder holding one test case whose MetaData.xml lists the given files
+        /// </summary>
+        private static Importer Import(frmDokumentation main, params string[] pictures)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "TF 1"));
+            Directory.CreateDirectory(Path.Combine(folder, "§pic§Archiv"));
+            File.Copy(Path.Combine(Environment.CurrentDirectory, "Fixtures", "Import", "§pic§Archiv", "maske.png"), Path.Combine(folder, "§pic§Archiv", "maske.png"));
+            File.WriteAllText(Path.Combine(folder, "TF 1", "MetaData.xml"), "<MetaData><Testfall>TF 1</Testfall><OffenerPunkt>OP 3</OffenerPunkt><Art>TF 1</Art><Beschreibung>Viele</Beschreibung>"
+                + string.Concat(pictures.Select(p => "<Bild><Beschreibung>Bild</Beschreibung><Datei>" + p + "</Datei></Bild>")) + "</MetaData>");
+            Importer importer = new Importer(main);
+            importer.Show();
+            TestHelper.Get<TextBox>(importer, "tbxPath").Text = folder;
+            TestHelper.Click(TestHelper.Get<PictureBox>(importer, "picImport"));
+            TestHelper.WaitFor(() => importer.DialogResult == DialogResult.OK || TestHelper.Banner(importer) != null);
+            return importer;
+        }
+
+        [Fact]
+        public void ImportTakesMoreThanAHundredPicturesAndReportsAFolderThatFails()
+        {
+            TestHelper.Reset();
+            using (frmDokumentation main = new frmDokumentation())
+            {
+                main.Show();
+                using (Importer importer = Import(main, Enumerable.Repeat("maske.png", 101).ToArray()))
+                {
+                    Assert.Equal(DialogResult.OK, importer.DialogResult);
+                }
+                Assert.Equal(101, Assert.Single(ArchivManager.Instance.ArchivListe).Elemente.Count);
+
+                using (Importer importer = Import(main, "fehlt.png"))
+                {
+                    Assert.Contains("Fehler", TestHelper.Banner(importer));
+                    Assert.Equal(DialogResult.None, importer.DialogResult);
+                    Assert.True(TestHelper.Get<PictureBox>(importer, "picImport").Enabled);
+                }
+                Assert.Single(ArchivManager.Instance.ArchivListe);
+            }
         }
     }
 }

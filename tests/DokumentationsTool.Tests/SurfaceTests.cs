@@ -50,6 +50,12 @@ namespace DokumentationsTool.Tests
                 Tool(surface, "lbl_Arrow");
                 Drag(surface, 100, 250, 300, 250);
                 Tool(surface, "lbl_Rectangle");
+                // the thickness is offered for the outline only
+                Panel thickness = TestHelper.Get<Panel>(settings, "pSize");
+                TestHelper.Click(TestHelper.Get<RadioButton>(settings, "rbYes"));
+                Assert.False(thickness.Visible);
+                TestHelper.Click(TestHelper.Get<RadioButton>(settings, "rbNo"));
+                Assert.True(thickness.Visible);
                 TestHelper.Click(TestHelper.Get<RadioButton>(settings, "rbYes"));
                 Drag(surface, 10, 10, 50, 40);
 

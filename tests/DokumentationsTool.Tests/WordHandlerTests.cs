@@ -3,6 +3,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -89,6 +90,23 @@ namespace DokumentationsTool.Tests
         }
 
         [Fact]
+        public void SmallPicturesAreEnlargedInBothModes()
+        {
+            ImageDescription[] small = {
+                new ImageDescription(TestHelper.Picture(Color.Red, 30, 20), "quer"),
+                new ImageDescription(TestHelper.Picture(Color.Blue, 20, 30), "hoch") };
+            foreach (string[] information in new[] {
+                new[] { "OP 12", "TF 4", "Klein" },
+                new[] { "Klein", "U", "Anleitung", "Anmeldung", "", "Apollo" },
+                new[] { "Klein", "R", "Anleitung", "Anmeldung", "", "Apollo" } })
+            {
+                Prepare(information[0] == "OP 12" ? 1 : 2);
+                Task<bool> write = Task.Run(() => new WordHandler(information, small).WriteDocument());
+                Assert.True(write.Wait(30000) && write.Result);
+            }
+        }
+
+        [Fact]
         public void MissingTemplateMakesWriteDocumentFail()
         {
             Prepare(1);
@@ -104,6 +122,11 @@ namespace DokumentationsTool.Tests
             }
         }
 
+        private static void Hotkey(frmDokumentation main, Keys key)
+        {
+            TestHelper.Call(main, "WndProc", Message.Create(main.Handle, 0x0312, IntPtr.Zero, (IntPtr)(((int)key << 16) | 2)));
+        }
+
         [Fact]
         public void DoneButtonWritesTheDocumentAndLeavesTheEditorWhichAsksBeforeClosing()
         {
@@ -117,7 +140,24 @@ namespace DokumentationsTool.Tests
                 Application.DoEvents();
                 TestHelper.Click(TestHelper.BannerButton(edit, "Nein"));
                 Assert.Same(edit, main.dokumentationMenu.ShownEdit);
+                // saving while the question hides the editor shows the editor again
+                TestHelper.Click(TestHelper.Get<PictureBox>(edit, "picX"));
+                Hotkey(main, Keys.S);
+                Assert.True(TestHelper.Get<FlowLayoutPanel>(edit, "contentPanel").Visible);
+
+                // a save folder that is a file: the write fails, the editor keeps its entries
+                string file = Path.Combine(folder, "Datei");
+                File.WriteAllText(file, "");
+                GenerellHandler.SetSettingString("path", file);
+                GenerellHandler.OverwriteFile();
                 TestHelper.Click(TestHelper.Get<PictureBox>(edit, "picDone"));
+                TestHelper.WaitFor(() => (TestHelper.Banner(edit) ?? "").Contains("Warnung"));
+                Assert.Same(edit, main.dokumentationMenu.ShownEdit);
+                Assert.Equal(2, TestHelper.Content(edit).Count);
+
+                GenerellHandler.SetSettingString("path", folder);
+                GenerellHandler.OverwriteFile();
+                Hotkey(main, Keys.D);
                 TestHelper.WaitFor(() => main.dokumentationMenu.ShownEdit == null);
                 Assert.True(TestHelper.Get<QA>(main.dokumentationMenu, "qa").Visible);
                 Assert.Empty(TestHelper.Content(edit));

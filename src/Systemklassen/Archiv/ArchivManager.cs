@@ -234,9 +234,9 @@ namespace DokumentationsTool.Systemklassen.Archiv
             }
             sqlcmd = sqlcmd + ")";
             DBManager.Instance.ExecuteCommand(sqlcmd);
-            // The archive rows are deleted by project name for every mode, not only the current
-            // one.
-            DBManager.Instance.ExecuteCommand("DELETE FROM ARCHIVS WHERE PROJEKTNAME = "+ DBManager.StringToSql(projektname));
+            // The archive rows are deleted by project name in the current mode only, the mode
+            // whose elements were deleted above.
+            DBManager.Instance.ExecuteCommand("DELETE FROM ARCHIVS WHERE PROJEKTNAME = "+ DBManager.StringToSql(projektname) + " AND MODUS = " + mode);
             GroupAllArchivs();
         }
 
@@ -266,8 +266,8 @@ namespace DokumentationsTool.Systemklassen.Archiv
             }
             sqlcmd = sqlcmd + ")";
             DBManager.Instance.ExecuteCommand(sqlcmd);
-            // Like the project-name variant, this delete is not limited to the current mode.
-            DBManager.Instance.ExecuteCommand("DELETE FROM ARCHIVS WHERE OP = " + op);
+            // Like the project-name variant, this delete is limited to the current mode.
+            DBManager.Instance.ExecuteCommand("DELETE FROM ARCHIVS WHERE OP = " + op + " AND MODUS = " + mode);
             GroupAllArchivs();
         }
 

@@ -69,10 +69,14 @@ namespace DokumentationsTool.Systemklassen.Importer
         private void picImport_Click(object sender, EventArgs e)
         {
             // Only subfolders whose names start with "TF " are imported. The list is read again
-            // here, so it can differ from the count shown after browsing.
+            // here, so the count and the progress bar follow it.
             string[] dirs = Directory.GetDirectories(tbxPath.Text, "TF *");
             if(dirs.Length != 0)
             {
+                max = dirs.Length;
+                progressbar.Maximum = dirs.Length;
+                // The button stays off while the import runs, so no second import starts.
+                picImport.Enabled = false;
                 // The import runs off the UI thread. Progress and completion handlers run back on
                 // the UI thread, where the controls may be touched.
                 BackgroundWorker bw = new BackgroundWorker();
@@ -103,8 +107,8 @@ namespace DokumentationsTool.Systemklassen.Importer
 
             foreach(string dir in data)
             {
-                // An exception here ends the loop. The remaining folders are skipped and the
-                // dialog closes through RunWorkerCompleted.
+                // An exception here ends the loop. The remaining folders are skipped and
+                // RunWorkerCompleted reports the error.
                 ImportSingleXml(dir);
                 progress++;
                 w.ReportProgress(progress);
@@ -128,7 +132,7 @@ namespace DokumentationsTool.Systemklassen.Importer
             // Pictures are looked up in the "§pic§Archiv" folder beside the imported folder, not
             // inside it.
             string pathToPics = dir + "\\..\\§pic§Archiv";
-            // Room for 100 pictures. A 101st pair throws IndexOutOfRangeException.
+            // Room for 100 pictures at first; the table doubles whenever it is full.
             string[,] picMan = new string[100, 2];
 
             XmlTextReader reader = new XmlTextReader(pathToMD);
@@ -138,6 +142,8 @@ namespace DokumentationsTool.Systemklassen.Importer
             int counter = 0;
             int innercounter = 1;
 
+            // The reader closes the file when the loop ends, also when it throws.
+            using (reader)
             while (reader.Read())
             {
                 // Element names are ignored. An empty element produces no text node and shifts
@@ -164,6 +170,12 @@ namespace DokumentationsTool.Systemklassen.Importer
                     {
                         if (even)
                         {
+                            if (counter == picMan.GetLength(0))
+                            {
+                                string[,] larger = new string[counter * 2, 2];
+                                Array.Copy(picMan, larger, picMan.Length);
+                                picMan = larger;
+                            }
                             // "$NULL" marks a picture without a description.
                             if (reader.Value == "$NULL") {
                                 picMan[counter, 0] = null;
@@ -198,7 +210,8 @@ namespace DokumentationsTool.Systemklassen.Importer
                 imgList.Add(new ImageDescription(tmp, desc));
             }
 
-            Archiv.ArchivManager.WriteArchiv(meta, ref imgList, false, 0);
+            if (!Archiv.ArchivManager.WriteArchiv(meta, ref imgList, false, 0))
+                throw new Exception(Archiv.ArchivManager.ErrorMsg);
 
             imgList.Clear();
             imgList = null;
@@ -207,7 +220,14 @@ namespace DokumentationsTool.Systemklassen.Importer
 
         private void Bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Closes the dialog however the work ended, including after an error.
+            // Closes the dialog when every folder was imported; an error is shown and the dialog
+            // stays open with the import button on again.
+            if (e.Error != null)
+            {
+                picImport.Enabled = true;
+                gui.showMessage("Fehler - Import abgebrochen", e.Error.Message, MessageTyp.error, false);
+                return;
+            }
             DialogResult = DialogResult.OK;
         }
 

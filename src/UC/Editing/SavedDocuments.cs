@@ -414,8 +414,8 @@ namespace DokumentationsTool.UC.Editing
         private void createList()
         {
             // The content panel is emptied before each build, so both list builders start from
-            // zero rows.
-            pContent.Controls.Clear();
+            // zero rows; the old rows are disposed, which also removes them.
+            while (pContent.Controls.Count > 0) pContent.Controls[0].Dispose();
             if(visitmode == VisitMode.grouped)
             {
                 // The group label only has meaning inside a single group, so it is hidden in the
@@ -435,7 +435,8 @@ namespace DokumentationsTool.UC.Editing
         /// </summary>
         internal void init()
         {
-            pHeader.Controls.Clear();
+            // The header of an earlier init is disposed, which also removes it.
+            while (pHeader.Controls.Count > 0) pHeader.Controls[0].Dispose();
             guiManager.createLabel("Informationen:", TextTyp.header,
                 guiManager.fontColor, pHeader, new Point(0, 0));
             countElements = guiManager.belowLastLabel("Anzahl an Gruppen: " + 0, TextTyp.standard, guiManager.fontColor);
@@ -463,6 +464,7 @@ namespace DokumentationsTool.UC.Editing
             cbxSort.ForeColor = Color.White;
             Font fo = new Font("Calibri", 15f, FontStyle.Bold);
             cbxSort.Font = fo;
+            cbxSort.Disposed += (s, e) => fo.Dispose();
 
             cbxSort.Items.Add("Datum absteigend");
             cbxSort.Items.Add("Datum aufsteigend");
