@@ -400,13 +400,11 @@ namespace DokumentationsTool
             picSave.Parent.Visible = false;
             pHeader.Parent.Visible = false;
             WordHandler wordHandler = new WordHandler(information, content.ToArray());
-            wait.Visible = true;
-            System.ComponentModel.BackgroundWorker bw = new System.ComponentModel.BackgroundWorker();
+            BackgroundWorker bw = new BackgroundWorker();
             bw.DoWork += new DoWorkEventHandler(Bw_DoWork);
             bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(Bw_RunWorkerCompleted);
             bw.WorkerSupportsCancellation = true;
-            var l = new object[] { wordHandler, information };
-            bw.RunWorkerAsync(l);
+            bw.RunWorkerAsync(wordHandler);
         }
 
         private void Bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -452,9 +450,7 @@ namespace DokumentationsTool
         /// </summary>
         private void Bw_DoWork(object sender, DoWorkEventArgs e)
         {
-            var l = e.Argument as object[];
-            WordHandler wordHandler = (WordHandler)l[0];
-            String[] information = (String[])l[1];
+            WordHandler wordHandler = (WordHandler)e.Argument;
 
             if (wordHandler.WriteDocument())
             {
@@ -472,33 +468,23 @@ namespace DokumentationsTool
         /// </summary>
         internal void HandleScreenshot()
         {
-            Bitmap photo = null;
-            Boolean trigger = false;
             // The active window is captured before the description dialog opens, so the dialog
             // itself does not appear in the image.
-            photo = ScreenCapturer.CaptureActiveWindow();
-            trigger = true;
+            Bitmap photo = ScreenCapturer.CaptureActiveWindow();
 
-            if (trigger)
+            using (Description descriptionForm = new Description())
             {
-                String description = "";
-                using (Description descriptionForm = new Description())
+                DialogResult result2 = descriptionForm.ShowDialog();
+                if (result2 == DialogResult.OK)
                 {
-                    DialogResult result2 = descriptionForm.ShowDialog();
-                    if (result2 == DialogResult.OK)
-                    {
-                        //Die Rückgabe des Ergebnisses aus der Logik
-                        String value = descriptionForm.ReturnValue1;
-
-                        description = value;
-                        // An entry is added only when the description dialog is confirmed. If it
-                        // is cancelled, the capture is dropped.
-                        content.Add(new ImageDescription(photo, description));
-                        createPanelFromList();
-                        // Scrolls to the new last row, which exists because createPanelFromList
-                        // has just matched the row count to content.
-                        contentPanel.ScrollControlIntoView(contentPanel.Controls[contentPanel.Controls.Count - 1]);
-                    }
+                    //Die Rückgabe des Ergebnisses aus der Logik
+                    // An entry is added only when the description dialog is confirmed. If it
+                    // is cancelled, the capture is dropped.
+                    content.Add(new ImageDescription(photo, descriptionForm.ReturnValue1));
+                    createPanelFromList();
+                    // Scrolls to the new last row, which exists because createPanelFromList
+                    // has just matched the row count to content.
+                    contentPanel.ScrollControlIntoView(contentPanel.Controls[contentPanel.Controls.Count - 1]);
                 }
             }
         }
@@ -521,17 +507,13 @@ namespace DokumentationsTool
             }
             if (trigger)
             {
-                String description = "";
                 using (Description descriptionForm = new Description())
                 {
                     DialogResult result2 = descriptionForm.ShowDialog();
                     if (result2 == DialogResult.OK)
                     {
                         //Die Rückgabe des Ergebnisses aus der Logik
-                        String value = descriptionForm.ReturnValue1;
-
-                        description = value;
-                        content.Add(new ImageDescription(photo, description));
+                        content.Add(new ImageDescription(photo, descriptionForm.ReturnValue1));
                         createPanelFromList();
                         contentPanel.ScrollControlIntoView(contentPanel.Controls[contentPanel.Controls.Count - 1]);
                     }
@@ -595,9 +577,7 @@ namespace DokumentationsTool
         {
             // The yes/no box calls YesClick or NoClick later; closing only discards the entries if
             // the user confirms.
-            GUIManager.DoSomethingAfterNo method1 = new GUIManager.DoSomethingAfterNo(NoClick);
-            GUIManager.DoSomethingAfterYes method2 = new GUIManager.DoSomethingAfterYes(YesClick);
-            guiManager.showYesNoBox("Vorsicht!", "Wenn Sie das Dokument schließen, werden Daten eventuell gelöscht!\nWollen Sie das Dokument trotzdem schließen?", MessageTyp.warning, method1, method2, true);
+            guiManager.showYesNoBox("Vorsicht!", "Wenn Sie das Dokument schließen, werden Daten eventuell gelöscht!\nWollen Sie das Dokument trotzdem schließen?", MessageTyp.warning, NoClick, YesClick, true);
         }
         /// <summary>
         /// Save-Button, triggert das Speichern im Archiv
@@ -606,7 +586,6 @@ namespace DokumentationsTool
         /// <param name="e"></param>
         private void picSave_Click(object sender, EventArgs e)
         {
-            Control b = sender as Control;
             // Same save logic as the Save shortcut in ProcessCmdKey; any change here should also
             // be made there.
             if (ArchivManager.hasAid(information))
@@ -639,7 +618,6 @@ namespace DokumentationsTool
         /// <param name="e"></param>
         private void picDone_Click(object sender, EventArgs e)
         {
-            Control b = sender as Control;
             finishDocument();
         }
         /// <summary>

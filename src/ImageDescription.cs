@@ -84,7 +84,7 @@ namespace DokumentationsTool
             // Creates a new bitmap on every call, and the caller owns it. A width or height of
             // zero or less makes the Bitmap constructor throw.
             Bitmap b = new Bitmap(width, height);
-            using (Graphics g = Graphics.FromImage((Image)b))
+            using (Graphics g = Graphics.FromImage(b))
             {
                 // With NoExport set, the high-quality settings are always used, whatever the
                 // stored quality setting is.
@@ -122,7 +122,7 @@ namespace DokumentationsTool
                
                 // Stretches to exactly width × height without keeping the aspect ratio. Example:
                 // 1920×1080 drawn into 200×200 is squeezed horizontally.
-                g.DrawImage((Image)bitmap, new Rectangle(0, 0, width, height));
+                g.DrawImage(bitmap, new Rectangle(0, 0, width, height));
 
             }
             return b;

@@ -2,8 +2,6 @@ using Xceed.Words.NET;
 using System;
 using System.IO;
 using System.Drawing;
-using static DokumentationsTool.Program;
-using DokumentationsTool;
 using Image = Xceed.Words.NET.Image;
 
 namespace DokumentationsTool
@@ -151,14 +149,7 @@ namespace DokumentationsTool
 
                     if (i == 0)//Die Bilder werden in die erste Zelle eingefügt
                     {
-                        if (i == 0)
-                        {
-                            tCell.Width = 630;
-                        }
-                        else
-                        {
-                            tCell.Width = 650;
-                        }
+                        tCell.Width = 630;
 
                         tCell.VerticalAlignment = VerticalAlignment.Center;
                         tCell.SetBorder(TableCellBorderType.Top, new Border(BorderStyle.Tcbs_single, BorderSize.one, 1, System.Drawing.Color.Black));
@@ -496,7 +487,7 @@ namespace DokumentationsTool
             // The format uses literal dots, so the date always reads day.month.four-digit year
             // regardless of culture.
             doc.ReplaceText("<Versionsdatum>", currentDate);
-            doc.ReplaceText("<Autor>", GenerellHandler.GetSettingString("author"));
+            doc.ReplaceText("<Autor>", author);
             #endregion
 
             #region Header

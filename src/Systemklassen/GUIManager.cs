@@ -1,8 +1,5 @@
-using DokumentationsTool.Systemklassen;
-using MaterialSkin.Controls;
 using System;
 using System.Drawing;
-using System.Timers;
 using System.Windows.Forms;
 
 namespace DokumentationsTool.Systemklassen
@@ -34,14 +31,14 @@ namespace DokumentationsTool.Systemklassen
         /// </summary>
         private bool[] controlVisable = null;
 
-        private GUIManager.DoSomethingAfterNo delNo;
-        private GUIManager.DoSomethingAfterYes delYes;
+        private DoSomethingAfterNo delNo;
+        private DoSomethingAfterYes delYes;
 
         /// <summary>
         /// "Y" when the open yes/no prompt hid the other controls, "N" when it did not; the Ja/Nein
         /// handlers read it to decide whether to restore them.
         /// </summary>
-        private string currentHideTage = ""; 
+        private string currentHideTag = ""; 
 
         public GUIManager(Control mainControl)
         {
@@ -87,8 +84,8 @@ namespace DokumentationsTool.Systemklassen
 
         public void ChangeToHand(object sender, EventArgs e)
         {
-            Control i = (Control)sender;
-            i.Cursor = Cursors.Hand;
+            Control c = (Control)sender;
+            c.Cursor = Cursors.Hand;
         }
 
         /// <summary>
@@ -97,9 +94,9 @@ namespace DokumentationsTool.Systemklassen
         /// </summary>
         public static Color ChangeColorBrightness(Color color, float correctionFactor)
         {
-            float red = (float)color.R;
-            float green = (float)color.G;
-            float blue = (float)color.B;
+            float red = color.R;
+            float green = color.G;
+            float blue = color.B;
 
             // A factor below -1 gives negative channels and a result above 255 gives channels too
             // large, and Color.FromArgb throws for either, so callers keep the factor between -1
@@ -231,7 +228,7 @@ namespace DokumentationsTool.Systemklassen
         /// Shows a coloured banner with Ja and Nein buttons; the two delegates are kept in fields,
         /// so each new prompt replaces the callbacks of the previous one.
         /// </summary>
-        public System.Windows.Forms.Control showYesNoBox(string titel, string message, MessageTyp messageTyp, DoSomethingAfterNo delNo, DoSomethingAfterYes delYes, bool hideallotherElements)
+        public Control showYesNoBox(string titel, string message, MessageTyp messageTyp, DoSomethingAfterNo delNo, DoSomethingAfterYes delYes, bool hideallotherElements)
         {
             this.delNo = delNo;
             this.delYes = delYes;
@@ -244,34 +241,34 @@ namespace DokumentationsTool.Systemklassen
             if (hideallotherElements)
             {
                 HideAllOtherControls();
-                currentHideTage = "Y";
+                currentHideTag = "Y";
             }
             else
             {
-                currentHideTage = "N";
+                currentHideTag = "N";
             }
 
-            Panel panel_1 = new Panel();
-            panel_1.Location = new Point(2, 4);
-            panel_1.Width = mainControl.Width - 6;
-            panel_1.Height = 130;
+            Panel banner = new Panel();
+            banner.Location = new Point(2, 4);
+            banner.Width = mainControl.Width - 6;
+            banner.Height = 130;
             // DeleteOldMessageBox finds a banner by this name on the first child of a panel, which
             // after the shadow wrapping is this panel inside its shadow panel.
-            panel_1.Name = "Meldung";
+            banner.Name = "Meldung";
 
             PictureBox pic = new PictureBox();
             pic.Width = 60;
             pic.Height = 60;
-            pic.Location = new Point(panel_1.Width / 20 * 1, panel_1.Height / 2 - pic.Height / 2);
+            pic.Location = new Point(banner.Width / 20 * 1, banner.Height / 2 - pic.Height / 2);
             pic.BackColor = Color.Transparent;
             pic.Padding = new Padding(5);
             pic.SizeMode = PictureBoxSizeMode.StretchImage;
-            panel_1.Controls.Add(pic);
+            banner.Controls.Add(pic);
 
-            Label titleLabel = createLabel(titel, TextTyp.header, Color.White, panel_1, new Point(pic.Location.X + pic.Width + 5, 5));
+            Label titleLabel = createLabel(titel, TextTyp.header, Color.White, banner, new Point(pic.Location.X + pic.Width + 5, 5));
             // The message box takes 7/10 of the width left beside the icon and 3/5 of the height,
             // e.g. a width of 694 gives (694 - 60) / 10 * 7 = 441 and 130 gives 78.
-            Label lbl_message = belowLastLabel(message, TextTyp.standard, Color.White, new Size(((panel_1.Width - pic.Width) / 10) * 7, (panel_1.Height / 5) * 3));
+            Label lbl_message = belowLastLabel(message, TextTyp.standard, Color.White, new Size(((banner.Width - pic.Width) / 10) * 7, (banner.Height / 5) * 3));
 
             lbl_message.TextAlign = ContentAlignment.TopLeft;
             titleLabel.TextAlign = ContentAlignment.MiddleLeft;
@@ -279,25 +276,25 @@ namespace DokumentationsTool.Systemklassen
             switch (messageTyp)
             {
                 case MessageTyp.error:
-                    panel_1.BackColor = bg_error;
+                    banner.BackColor = bg_error;
                     pic.Image = img_error;
                     lbl_message.ForeColor = fg_error;
                     titleLabel.ForeColor = fg_error;
                     break;
                 case MessageTyp.info:
-                    panel_1.BackColor = bg_info;
+                    banner.BackColor = bg_info;
                     pic.Image = img_info;
                     lbl_message.ForeColor = fg_info;
                     titleLabel.ForeColor = fg_info;
                     break;
                 case MessageTyp.success:
-                    panel_1.BackColor = bg_success;
+                    banner.BackColor = bg_success;
                     pic.Image = img_success;
                     lbl_message.ForeColor = fg_success;
                     titleLabel.ForeColor = fg_success;
                     break;
                 case MessageTyp.warning:
-                    panel_1.BackColor = bg_warning;
+                    banner.BackColor = bg_warning;
                     pic.Image = img_warning;
                     lbl_message.ForeColor = fg_warning;
                     titleLabel.ForeColor = fg_warning;
@@ -306,40 +303,40 @@ namespace DokumentationsTool.Systemklassen
 
             Label lbl_yes = new Label();
             lbl_yes.Size = new Size(60, 30);
-            lbl_yes.BackColor = ChangeColorBrightness(panel_1.BackColor, -0.2f);
+            lbl_yes.BackColor = ChangeColorBrightness(banner.BackColor, -0.2f);
             lbl_yes.Text = "Ja";
             lbl_yes.ForeColor = Color.White;
             // The buttons sit 40 pixels above the bottom, Ja 140 and Nein 70 from the right, which
             // leaves a 10 pixel gap between the two 60 pixel wide buttons.
-            lbl_yes.Location = new Point(panel_1.Width - 140, panel_1.Height - 40);
+            lbl_yes.Location = new Point(banner.Width - 140, banner.Height - 40);
             lbl_yes.Font = headerFont;
             lbl_yes.TextAlign = ContentAlignment.MiddleCenter;
             lbl_yes.BringToFront();
-            panel_1.Controls.Add(lbl_yes);
-            // The button must already be in panel_1, because addShadowToControll puts its shadow
+            banner.Controls.Add(lbl_yes);
+            // The button must already be in the banner, because addShadowToControll puts its shadow
             // panel into the button's current parent.
             addShadowToControll(lbl_yes, true);
             lbl_yes.Click += new EventHandler(this.LblYes_Click);
 
             Label lbl_no = new Label();
             lbl_no.Size = new Size(60, 30);
-            lbl_no.BackColor = ChangeColorBrightness(panel_1.BackColor, -0.2f);
+            lbl_no.BackColor = ChangeColorBrightness(banner.BackColor, -0.2f);
             lbl_no.Text = "Nein";
             lbl_no.ForeColor = Color.White;
-            lbl_no.Location = new Point(panel_1.Width - 70, panel_1.Height - 40);
+            lbl_no.Location = new Point(banner.Width - 70, banner.Height - 40);
             lbl_no.Font = headerFont;
             lbl_no.TextAlign = ContentAlignment.MiddleCenter;
             lbl_no.BringToFront();
-            panel_1.Controls.Add(lbl_no);
+            banner.Controls.Add(lbl_no);
             addShadowToControll(lbl_no, true);
             lbl_no.Click += new EventHandler(this.LblNo_Click);
 
-            mainControl.Controls.Add(panel_1);
-            // Wrapping moves panel_1 into a new shadow panel in mainControl, so Parent from here
+            mainControl.Controls.Add(banner);
+            // Wrapping moves the banner into a new shadow panel in mainControl, so Parent from here
             // on refers to that shadow panel and is what gets returned.
-            addShadowToControll(panel_1, false);
-            panel_1.Parent.BringToFront();
-            return panel_1.Parent;
+            addShadowToControll(banner, false);
+            banner.Parent.BringToFront();
+            return banner.Parent;
         }
 
         /// <summary>
@@ -349,14 +346,14 @@ namespace DokumentationsTool.Systemklassen
         private void LblNo_Click(object sender, EventArgs e)
         {
             DeleteOldMessageBox();
-            if (currentHideTage == "Y") ShowAllOtherControls();
+            if (currentHideTag == "Y") ShowAllOtherControls();
             delNo();
         }
 
         private void LblYes_Click(object sender, EventArgs e)
         {
             DeleteOldMessageBox();
-            if (currentHideTage == "Y") ShowAllOtherControls();
+            if (currentHideTag == "Y") ShowAllOtherControls();
             delYes();
         }
 
@@ -402,25 +399,25 @@ namespace DokumentationsTool.Systemklassen
                 HideAllOtherControls();
             }
 
-            Panel panel_1 = new Panel();
-            panel_1.Location = new Point(2, 4);
-            panel_1.Width = mainControl.Width - 6;
-            panel_1.Height = 130;
-            panel_1.Name = "Meldung";
+            Panel banner = new Panel();
+            banner.Location = new Point(2, 4);
+            banner.Width = mainControl.Width - 6;
+            banner.Height = 130;
+            banner.Name = "Meldung";
 
             PictureBox pic_left = new PictureBox();
             pic_left.Width = 60;
             pic_left.Height = 60;
-            pic_left.Location = new Point(panel_1.Width / 20 * 1, panel_1.Height / 2 - pic_left.Height / 2);
+            pic_left.Location = new Point(banner.Width / 20 * 1, banner.Height / 2 - pic_left.Height / 2);
             pic_left.BackColor = Color.Transparent;
             pic_left.Padding = new Padding(5);
             pic_left.SizeMode = PictureBoxSizeMode.StretchImage;
-            panel_1.Controls.Add(pic_left);
+            banner.Controls.Add(pic_left);
 
-            Label titleLabel = createLabel(titel, TextTyp.header, Color.White, panel_1, new Point(pic_left.Location.X + pic_left.Width + 5, 5));
+            Label titleLabel = createLabel(titel, TextTyp.header, Color.White, banner, new Point(pic_left.Location.X + pic_left.Width + 5, 5));
             // The message takes 3/4 of the width left beside the icon, e.g. (694 - 60) / 4 * 3 =
             // 474 with integer division.
-            Label lbl_message = belowLastLabel(message, TextTyp.standard, Color.White, new Size((panel_1.Width - pic_left.Width) / 4 * 3, (panel_1.Height / 5) * 3));
+            Label lbl_message = belowLastLabel(message, TextTyp.standard, Color.White, new Size((banner.Width - pic_left.Width) / 4 * 3, (banner.Height / 5) * 3));
 
             lbl_message.TextAlign = ContentAlignment.TopLeft;
             titleLabel.TextAlign = ContentAlignment.MiddleLeft;
@@ -428,51 +425,51 @@ namespace DokumentationsTool.Systemklassen
             PictureBox pic_close = new PictureBox();
             pic_close.Width = 40;
             pic_close.Height = 40;
-            pic_close.Location = new Point(panel_1.Width - pic_close.Width - 20, panel_1.Height / 2 - 20);
+            pic_close.Location = new Point(banner.Width - pic_close.Width - 20, banner.Height / 2 - 20);
             pic_close.BackColor = Color.Transparent;
             pic_close.Padding = new Padding(5);
             pic_close.SizeMode = PictureBoxSizeMode.StretchImage;
             pic_close.Click += new EventHandler(this.CloseButton_Click);
             pic_close.Tag = withHide ? "Y" : "N";
-            panel_1.Controls.Add(pic_close);
+            banner.Controls.Add(pic_close);
 
             switch (messageTyp)
             {
                 case MessageTyp.error:
-                    panel_1.BackColor = bg_error;
+                    banner.BackColor = bg_error;
                     pic_left.Image = img_error;
                     lbl_message.ForeColor = fg_error;
                     titleLabel.ForeColor = fg_error;
                     pic_close.Image = img_error_x;
                     break;
                 case MessageTyp.info:
-                    panel_1.BackColor = bg_info;
+                    banner.BackColor = bg_info;
                     pic_left.Image = img_info;
                     lbl_message.ForeColor = fg_info;
                     titleLabel.ForeColor = fg_info;
                     pic_close.Image = img_info_x;
                     break;
                 case MessageTyp.success:
-                    panel_1.BackColor = bg_success;
+                    banner.BackColor = bg_success;
                     pic_left.Image = img_success;
                     lbl_message.ForeColor = fg_success;
                     titleLabel.ForeColor = fg_success;
                     pic_close.Image = img_success_x;
                     break;
                 case MessageTyp.warning:
-                    panel_1.BackColor = bg_warning;
+                    banner.BackColor = bg_warning;
                     pic_left.Image = img_warning;
                     lbl_message.ForeColor = fg_warning;
                     titleLabel.ForeColor = fg_warning;
                     pic_close.Image = img_warning_x;
                     break;
             }
-            mainControl.Controls.Add(panel_1);
+            mainControl.Controls.Add(banner);
             // The banner itself also gets the press effect, so a press anywhere on it moves it 2
             // pixels down and right.
-            addShadowToControll(panel_1, true);
-            panel_1.Parent.BringToFront();
-            return panel_1.Parent;
+            addShadowToControll(banner, true);
+            banner.Parent.BringToFront();
+            return banner.Parent;
         }
 
         /// <summary>
@@ -569,8 +566,6 @@ namespace DokumentationsTool.Systemklassen
                 cont = cont.Parent;
                 panel = cont.Parent;
             }
-
-            Color c = cont.BackColor;
 
             cont.Location = new Point(cont.Location.X - 2, cont.Location.Y - 2);
             cont.BackColor = (Color)cont.Tag;
@@ -670,11 +665,8 @@ namespace DokumentationsTool.Systemklassen
                     if(o.Length == 5 )
                     {
                         string msgOld = o[2] as string;
-                        string msgNow = (string)((object[])toolTip.Tag)[2];
-                        if (msgOld == msgNow)
+                        if (msgOld == message)
                         {
-                            toolTip = null;
-
                             return cont as Panel;
                         }
                     }
@@ -726,9 +718,8 @@ namespace DokumentationsTool.Systemklassen
         private void PopupPanel_MouseDown(object sender, MouseEventArgs e)
         {
             Control cont = sender as Control;
-            object[] i = cont.Tag as object[];
-            i[4] = true;
-            cont.Tag = i;
+            object[] tag = cont.Tag as object[];
+            tag[4] = true;
             cont.Invalidate();
         }
 

@@ -93,9 +93,7 @@ namespace DokumentationsTool.Systemklassen.Archiv
             DbConnection con = DBManager.Instance.getConnection();
             using (DbCommand cmd = con.CreateCommand())
             {
-                string cmdtext = "";
-                cmdtext = "SELECT AEID,ARCHIVID,C_TS,PICNAME,BESCHREIBUNG FROM ARCHIVELEMENTS WHERE ARCHIVID = " + aid;
-                cmd.CommandText = cmdtext;
+                cmd.CommandText = "SELECT AEID,ARCHIVID,C_TS,PICNAME,BESCHREIBUNG FROM ARCHIVELEMENTS WHERE ARCHIVID = " + aid;
                 using (DbDataReader read = cmd.ExecuteReader())
                 {
                     while (read.Read())

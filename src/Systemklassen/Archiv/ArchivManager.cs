@@ -296,31 +296,26 @@ namespace DokumentationsTool.Systemklassen.Archiv
         /// here reorders the group itself.
         /// </summary>
         public List<Archiv> GetSortedArchivListFromGroup(string groupName, ArchivSorted sortTyp) {
-            List<Archiv> l = new List<Archiv>();
             if (archivGroupMap.ContainsKey(groupName) == false)
                 return null;
 
-            l = archivGroupMap[groupName].Liste;
+            List<Archiv> l = archivGroupMap[groupName].Liste;
 
             switch (sortTyp)
             {
                 case ArchivSorted.Date_up:
-                    Comparison<Archiv> dateUp = new Comparison<Archiv>(CompareArchivDate);
-                    l.Sort(dateUp);
+                    l.Sort(CompareArchivDate);
                     break;
                 // Descending order is produced by an ascending sort followed by Reverse.
                 case ArchivSorted.Date_down:
-                    Comparison<Archiv> dateDown = new Comparison<Archiv>(CompareArchivDate);
-                    l.Sort(dateDown);
+                    l.Sort(CompareArchivDate);
                     l.Reverse();
                     break;
                 case ArchivSorted.Name_up:
-                    Comparison<Archiv> nameUp = new Comparison<Archiv>(CompareArchivName);
-                    l.Sort(nameUp);
+                    l.Sort(CompareArchivName);
                     break;
                 case ArchivSorted.Name_down:
-                    Comparison<Archiv> nameDown = new Comparison<Archiv>(CompareArchivName);
-                    l.Sort(nameDown);
+                    l.Sort(CompareArchivName);
                     l.Reverse();
                     break;
             }
@@ -343,21 +338,17 @@ namespace DokumentationsTool.Systemklassen.Archiv
             switch (sortTyp)
             {
                 case ArchivSorted.Date_up:
-                    Comparison<ArchivGroup> dateUp = new Comparison<ArchivGroup>(CompareArchivGroupDate);
-                    l.Sort(dateUp);
+                    l.Sort(CompareArchivGroupDate);
                     break;
                 case ArchivSorted.Date_down:
-                    Comparison<ArchivGroup> dateDown = new Comparison<ArchivGroup>(CompareArchivGroupDate);
-                    l.Sort(dateDown);
+                    l.Sort(CompareArchivGroupDate);
                     l.Reverse();
                     break;
                 case ArchivSorted.Name_up:
-                    Comparison<ArchivGroup> nameUp = new Comparison<ArchivGroup>(CompareArchivGroupName);
-                    l.Sort(nameUp);
+                    l.Sort(CompareArchivGroupName);
                     break;
                 case ArchivSorted.Name_down:
-                    Comparison<ArchivGroup> nameDown = new Comparison<ArchivGroup>(CompareArchivGroupName);
-                    l.Sort(nameDown);
+                    l.Sort(CompareArchivGroupName);
                     l.Reverse();
                     break;
             }

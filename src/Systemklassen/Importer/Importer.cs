@@ -212,10 +212,6 @@ namespace DokumentationsTool.Systemklassen.Importer
 
             if (!Archiv.ArchivManager.WriteArchiv(meta, ref imgList, false, 0))
                 throw new Exception(Archiv.ArchivManager.ErrorMsg);
-
-            imgList.Clear();
-            imgList = null;
-            picMan = null;
         }
 
         private void Bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -45,8 +45,7 @@ namespace DokumentationsTool.Systemklassen.SQLITE
             {
                 Console.WriteLine("Die Connection wurde erfolgreich aufgebaut.");
                 Console.WriteLine("Kontrollieren von vorhandenen Tabellen.");
-                DbCommand c;
-                using (c = con.CreateCommand())
+                using (DbCommand c = con.CreateCommand())
                 {
                     // IF NOT EXISTS lets this run on every start without touching existing tables
                     // or their rows.

@@ -90,7 +90,7 @@ namespace DokumentationsTool.UC.Editing
             // With no groups, only a notice is shown, and the count label is set to 0 by hand.
             if (arList.Count == 0)
             {
-                Control message = guiManager.showMessage("Keine Elemente", "Es wurden keine gespeicherten Dokumente gefunden.", MessageTyp.info, false);
+                guiManager.showMessage("Keine Elemente", "Es wurden keine gespeicherten Dokumente gefunden.", MessageTyp.info, false);
                 countElements.Text = "Anzahl der Gruppen: 0";
             }
             else
