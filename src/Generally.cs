@@ -72,9 +72,9 @@ namespace DokumentationsTool
         {// falls record den Undo-Befehl ausführen kann > Füre es AUs und refresh die PictureBox die Surface verwendet
             // The check keeps Undo from running when the history has nothing to undo. Invalidate
             // makes the picture repaint with the restored state.
-            if (parent.getHelper().isUndoable())
+            if (parent.getRecord().isUndoable())
             {
-                parent.getHelper().Undo();
+                parent.getRecord().Undo();
                 parent.getPicContent().Invalidate();
             }
         }
@@ -88,9 +88,9 @@ namespace DokumentationsTool
         {// falls record den Redo-Befehl ausführen kann > Füre es AUs und refresh die PictureBox die Surface verwendet
             // Same guard for Redo. Without Invalidate, the change would only show at the next
             // repaint.
-            if (parent.getHelper().isRedoable())
+            if (parent.getRecord().isRedoable())
             {
-                parent.getHelper().Redo();
+                parent.getRecord().Redo();
                 parent.getPicContent().Invalidate();
             }
         }
@@ -105,7 +105,7 @@ namespace DokumentationsTool
             // The result and the bitmap are both set before Close, so the code that opened the
             // Surface can read them once the dialog has returned.
             parent.DialogResult = DialogResult.OK;
-            parent.setReturnValue(parent.getHelper().getCurrentBitmap());
+            parent.setReturnValue(parent.getRecord().getCurrentBitmap());
             parent.Close();
         }
 

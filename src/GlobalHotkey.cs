@@ -32,7 +32,7 @@ namespace DokumentationsTool
             // Reading Handle creates the window handle if it does not exist yet. The hotkey
             // belongs to this handle.
             this.hWnd = form.Handle;
-            // The id comes from the same modifier, key and window. Register and Unregiser
+            // The id comes from the same modifier, key and window. Register and Unregister
             // therefore always use the same id.
             this.id = this.GetHashCode();
         }
@@ -50,7 +50,7 @@ namespace DokumentationsTool
         /// Entferne zugeordnet GlobalHotkey
         /// </summary>
         /// <returns>true, falls Hotkey entfernt ist, false, falls nicht</returns>
-        public bool Unregiser()
+        public bool Unregister()
         {
             return UnregisterHotKey(hWnd, id);
         }

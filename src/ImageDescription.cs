@@ -43,9 +43,9 @@ namespace DokumentationsTool
         {
             return this.bitmap;
         }
-        public void setImage(Bitmap bitmaps)
+        public void setImage(Bitmap bitmap)
         {
-            this.bitmap = bitmaps;
+            this.bitmap = bitmap;
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace DokumentationsTool
             this.lblInfo.TabIndex = 9;
             this.lblInfo.Text = "Warte auf STRG+V\r\n    von GUSAPPL";
             this.lblInfo.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblInfo.Click += new System.EventHandler(this.deligate);
+            this.lblInfo.Click += new System.EventHandler(this.FocusMask);
             // 
             // pPrimeQA
             // 
@@ -67,8 +67,8 @@ namespace DokumentationsTool
             this.pPrimeQA.Name = "pPrimeQA";
             this.pPrimeQA.Size = new System.Drawing.Size(310, 315);
             this.pPrimeQA.TabIndex = 10;
-            this.pPrimeQA.Click += new System.EventHandler(this.deligate);
-            this.pPrimeQA.Enter += new System.EventHandler(this.deligate);
+            this.pPrimeQA.Click += new System.EventHandler(this.FocusMask);
+            this.pPrimeQA.Enter += new System.EventHandler(this.FocusMask);
             // 
             // pSecoundQA
             // 
@@ -79,8 +79,8 @@ namespace DokumentationsTool
             this.pSecoundQA.Name = "pSecoundQA";
             this.pSecoundQA.Size = new System.Drawing.Size(310, 77);
             this.pSecoundQA.TabIndex = 0;
-            this.pSecoundQA.Click += new System.EventHandler(this.deligate);
-            this.pSecoundQA.Enter += new System.EventHandler(this.deligate);
+            this.pSecoundQA.Click += new System.EventHandler(this.FocusMask);
+            this.pSecoundQA.Enter += new System.EventHandler(this.FocusMask);
             // 
             // picLoading
             // 
@@ -92,7 +92,7 @@ namespace DokumentationsTool
             this.picLoading.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.picLoading.TabIndex = 8;
             this.picLoading.TabStop = false;
-            this.picLoading.Click += new System.EventHandler(this.deligate);
+            this.picLoading.Click += new System.EventHandler(this.FocusMask);
             // 
             // panelSavedDocuments
             // 
@@ -139,7 +139,7 @@ namespace DokumentationsTool
             this.Controls.Add(this.pPrimeQA);
             this.Name = "QA";
             this.Size = new System.Drawing.Size(788, 545);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DokumentationMenu_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.QA_KeyDown);
             this.pPrimeQA.ResumeLayout(false);
             this.pSecoundQA.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.picLoading)).EndInit();

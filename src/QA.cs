@@ -64,7 +64,7 @@ namespace DokumentationsTool
         /// Only a paste that passes all checks updates informations and advances the parent;
         /// anything else shows the pattern message.
         /// </summary>
-        private void DokumentationMenu_KeyDown(object sender, KeyEventArgs e)
+        private void QA_KeyDown(object sender, KeyEventArgs e)
         {
             // if CRTL + V was pressed
             if (e.KeyCode == Keys.V && e.Modifiers == Keys.Control)
@@ -72,10 +72,10 @@ namespace DokumentationsTool
                 // get text of clipboard
                 try
                 {
-                    string intput = Clipboard.GetText();
+                    string input = Clipboard.GetText();
                     // "OP 12§TF 3§Login" splits into "OP 12", "TF 3" and "Login". "OP " and "TF "
                     // may stand anywhere within their part.
-                    string[] splitedString = intput.Split('§');
+                    string[] splitedString = input.Split('§');
                     bool right = true;
                     if (!splitedString[0].Contains("OP "))
                     {
@@ -119,7 +119,7 @@ namespace DokumentationsTool
         /// <summary>
         /// Focus Mask, to remove focus from messagebox
         /// </summary>
-        private void deligate(object sender, EventArgs e)
+        private void FocusMask(object sender, EventArgs e)
         {
             // Gives focus back to this control, since the Ctrl+V handler listens only on its
             // KeyDown.

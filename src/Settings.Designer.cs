@@ -140,7 +140,7 @@ namespace DokumentationsTool
             this.tbQuality.Name = "tbQuality";
             this.tbQuality.Size = new System.Drawing.Size(659, 45);
             this.tbQuality.TabIndex = 12;
-            this.tbQuality.ValueChanged += new System.EventHandler(this.tbQuality_Scroll);
+            this.tbQuality.ValueChanged += new System.EventHandler(this.tbQuality_ValueChanged);
             // 
             // lblLow
             // 
@@ -153,7 +153,7 @@ namespace DokumentationsTool
             this.lblLow.Size = new System.Drawing.Size(73, 26);
             this.lblLow.TabIndex = 13;
             this.lblLow.Text = "Niedrig";
-            this.lblLow.Click += new System.EventHandler(this.lblMiddle_Click);
+            this.lblLow.Click += new System.EventHandler(this.lblQuality_Click);
             this.lblLow.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ChangeToHand);
             // 
             // lblHigh
@@ -167,7 +167,7 @@ namespace DokumentationsTool
             this.lblHigh.Size = new System.Drawing.Size(56, 26);
             this.lblHigh.TabIndex = 14;
             this.lblHigh.Text = "Hoch";
-            this.lblHigh.Click += new System.EventHandler(this.lblMiddle_Click);
+            this.lblHigh.Click += new System.EventHandler(this.lblQuality_Click);
             this.lblHigh.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ChangeToHand);
             // 
             // lblQuality
@@ -193,7 +193,7 @@ namespace DokumentationsTool
             this.lblMiddle.Size = new System.Drawing.Size(63, 26);
             this.lblMiddle.TabIndex = 16;
             this.lblMiddle.Text = "Mittel";
-            this.lblMiddle.Click += new System.EventHandler(this.lblMiddle_Click);
+            this.lblMiddle.Click += new System.EventHandler(this.lblQuality_Click);
             this.lblMiddle.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ChangeToHand);
             // 
             // lblAuthor
@@ -225,7 +225,7 @@ namespace DokumentationsTool
             this.tbxAuthor.Size = new System.Drawing.Size(247, 23);
             this.tbxAuthor.TabIndex = 18;
             this.tbxAuthor.UseSystemPasswordChar = false;
-            this.tbxAuthor.TextChanged += new System.EventHandler(this.tbxAutor_TextChanged);
+            this.tbxAuthor.TextChanged += new System.EventHandler(this.tbxAuthor_TextChanged);
             // 
             // lblOffOpenDocument
             // 

@@ -182,7 +182,7 @@ namespace DokumentationsTool
             tbxPath.ForeColor = Color.White;
             GenerellHandler.reloadData();
 
-            // Assigning Value raises ValueChanged, which runs tbQuality_Scroll, so loading also
+            // Assigning Value raises ValueChanged, which runs tbQuality_ValueChanged, so loading also
             // writes the quality back and rewrites the file. A stored value outside the TrackBar
             // range 0..2 makes this assignment throw.
             tbQuality.Value = GenerellHandler.GetSettingInt("quality");
@@ -313,7 +313,7 @@ namespace DokumentationsTool
         /// Wired to ValueChanged, not Scroll, so it runs for code assignments as well as user
         /// drags.
         /// </summary>
-        private void tbQuality_Scroll(object sender, EventArgs e)
+        private void tbQuality_ValueChanged(object sender, EventArgs e)
         {
             switch (tbQuality.Value)
             {
@@ -339,7 +339,7 @@ namespace DokumentationsTool
             GenerellHandler.OverwriteFile();
         }
 
-        private void lblMiddle_Click(object sender, EventArgs e)
+        private void lblQuality_Click(object sender, EventArgs e)
         {
             // One handler serves lblLow, lblMiddle and lblHigh and picks the level by control
             // name, so renaming a label in the designer breaks the mapping.
@@ -347,7 +347,7 @@ namespace DokumentationsTool
 
             if (c.Name == "lblLow")
             {
-                // Setting Value also fires tbQuality_Scroll, which saves as well; if the value is
+                // Setting Value also fires tbQuality_ValueChanged, which saves as well; if the value is
                 // unchanged, no event fires and only the save below runs.
                 tbQuality.Value = 0;
                 lblLow.ForeColor = Color.Orange;
@@ -369,13 +369,13 @@ namespace DokumentationsTool
                 lblHigh.ForeColor = Color.Orange;
             }
 
-            // Assigning Value also fires tbQuality_Scroll, which recolours the labels and saves
+            // Assigning Value also fires tbQuality_ValueChanged, which recolours the labels and saves
             // too.
             GenerellHandler.SetSettingInt("quality", tbQuality.Value);
             GenerellHandler.OverwriteFile();
         }
 
-        private void tbxAutor_TextChanged(object sender, EventArgs e)
+        private void tbxAuthor_TextChanged(object sender, EventArgs e)
         {
             GenerellHandler.SetSettingString("Author", tbxAuthor.Text);
             GenerellHandler.OverwriteFile();

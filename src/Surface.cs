@@ -31,7 +31,7 @@ namespace DokumentationsTool
             setForm("none");
         }
 
-        internal Record getHelper()
+        internal Record getRecord()
         {
             return record;
         }

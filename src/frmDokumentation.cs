@@ -84,7 +84,7 @@ namespace DokumentationsTool
         {
             foreach (GlobalHotkey hotkey in hotkeys)
             {
-                hotkey.Unregiser();
+                hotkey.Unregister();
             }
         }
 

@@ -67,7 +67,7 @@ namespace DokumentationsTool.Tests
                 Drag(surface, 200, 40, 200, 40);
                 Assert.Equal(Color.White, text.BackColor);
 
-                using (Bitmap result = surface.getHelper().getCurrentBitmap())
+                using (Bitmap result = surface.getRecord().getCurrentBitmap())
                 {
                     Assert.Equal(new Size(800, 600), result.Size);
                     Assert.True(Drawn(result, 70, 400));
@@ -97,23 +97,23 @@ namespace DokumentationsTool.Tests
                 Drag(surface, 100, 200, 300, 200);
 
                 TestHelper.Click(undo);
-                using (Bitmap result = surface.getHelper().getCurrentBitmap())
+                using (Bitmap result = surface.getRecord().getCurrentBitmap())
                 {
                     Assert.True(Drawn(result, 400, 200));
                     Assert.False(Drawn(result, 400, 400));
                 }
                 TestHelper.Click(redo);
-                using (Bitmap result = surface.getHelper().getCurrentBitmap())
+                using (Bitmap result = surface.getRecord().getCurrentBitmap())
                 {
                     Assert.True(Drawn(result, 400, 400));
                 }
 
                 TestHelper.Click(undo);
                 Drag(surface, 100, 50, 300, 50);
-                Assert.False(surface.getHelper().isRedoable());
+                Assert.False(surface.getRecord().isRedoable());
                 TestHelper.Click(undo);
                 TestHelper.Click(undo);
-                Assert.False(surface.getHelper().isUndoable());
+                Assert.False(surface.getRecord().isUndoable());
                 TestHelper.Click(undo);
             }
         }

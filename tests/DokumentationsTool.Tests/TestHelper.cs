@@ -73,7 +73,7 @@ namespace DokumentationsTool.Tests
             main.changeMenu("Dokumentation");
             QA qa = Get<QA>(main.dokumentationMenu, "qa");
             Clipboard.SetText(clipboard);
-            Call(qa, "DokumentationMenu_KeyDown", qa, new KeyEventArgs(Keys.Control | Keys.V));
+            Call(qa, "QA_KeyDown", qa, new KeyEventArgs(Keys.Control | Keys.V));
             return main.dokumentationMenu.ShownEdit;
         }
 

@@ -62,7 +62,7 @@ namespace DokumentationsTool.Systemklassen.Importer
             this.phead.Name = "phead";
             this.phead.Size = new System.Drawing.Size(426, 43);
             this.phead.TabIndex = 11;
-            this.phead.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Dokumentation_MouseDown);
+            this.phead.MouseDown += new System.Windows.Forms.MouseEventHandler(this.phead_MouseDown);
             // 
             // lblStatusInfo
             // 

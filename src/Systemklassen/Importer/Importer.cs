@@ -41,7 +41,7 @@ namespace DokumentationsTool.Systemklassen.Importer
             }
         }
 
-        private void Dokumentation_MouseDown(object sender, MouseEventArgs e)
+        private void phead_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
