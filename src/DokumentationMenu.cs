@@ -1,5 +1,4 @@
 using DokumentationsTool.Systemklassen.Archiv;
-using System;
 using System.Windows.Forms;
 
 namespace DokumentationsTool

@@ -1,4 +1,3 @@
-using DokumentationsTool.Properties;
 using DokumentationsTool.Systemklassen;
 using System;
 using System.Diagnostics;

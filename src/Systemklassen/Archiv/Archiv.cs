@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Globalization;
-using System.Text;
 
 namespace DokumentationsTool.Systemklassen.Archiv
 {

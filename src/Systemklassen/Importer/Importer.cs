@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.ComponentModel;
 using System.Collections.Generic;
-using DokumentationsTool.Systemklassen.Archiv;
 
 namespace DokumentationsTool.Systemklassen.Importer
 {

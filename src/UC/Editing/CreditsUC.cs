@@ -1,6 +1,5 @@
 using DokumentationsTool.Systemklassen;
 using System;
-using System.Security.Cryptography;
 using System.Windows.Forms;
 
 namespace DokumentationsTool.UC.Editing

@@ -1,4 +1,3 @@
-using DokumentationsTool.Systemklassen;
 using System.Windows.Forms;
 
 namespace DokumentationsTool.UC.LittleElements
