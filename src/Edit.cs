@@ -474,8 +474,8 @@ namespace DokumentationsTool
 
             using (Description descriptionForm = new Description())
             {
-                DialogResult result2 = descriptionForm.ShowDialog();
-                if (result2 == DialogResult.OK)
+                DialogResult result = descriptionForm.ShowDialog();
+                if (result == DialogResult.OK)
                 {
                     //Die Rückgabe des Ergebnisses aus der Logik
                     // An entry is added only when the description dialog is confirmed. If it
