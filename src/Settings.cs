@@ -180,9 +180,9 @@ namespace DokumentationsTool
             tbxPath.ForeColor = Color.White;
             GenerellHandler.reloadData();
 
-            // Assigning Value raises ValueChanged, which runs tbQuality_ValueChanged, so loading also
-            // writes the quality back and rewrites the file. A stored value outside the TrackBar
-            // range 0..2 makes this assignment throw.
+            // Assigning Value raises ValueChanged, which runs tbQuality_ValueChanged, so loading
+            // also writes the quality back and rewrites the file. A stored value outside the
+            // TrackBar range 0..2 makes this assignment throw.
             tbQuality.Value = GenerellHandler.GetSettingInt("quality");
 
             // Only 0, 1 and 2 are handled; any other value leaves the label colours as they were.
@@ -345,8 +345,8 @@ namespace DokumentationsTool
 
             if (c.Name == "lblLow")
             {
-                // Setting Value also fires tbQuality_ValueChanged, which saves as well; if the value is
-                // unchanged, no event fires and only the save below runs.
+                // Setting Value also fires tbQuality_ValueChanged, which saves as well; if the value
+                // is unchanged, no event fires and only the save below runs.
                 tbQuality.Value = 0;
                 lblLow.ForeColor = Color.Orange;
                 lblHigh.ForeColor = Color.LightGray;
@@ -367,8 +367,8 @@ namespace DokumentationsTool
                 lblHigh.ForeColor = Color.Orange;
             }
 
-            // Assigning Value also fires tbQuality_ValueChanged, which recolours the labels and saves
-            // too.
+            // Assigning Value also fires tbQuality_ValueChanged, which recolours the labels and
+            // saves too.
             GenerellHandler.SetSettingInt("quality", tbQuality.Value);
             GenerellHandler.OverwriteFile();
         }
